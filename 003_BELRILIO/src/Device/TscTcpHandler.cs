@@ -1,0 +1,1188 @@
+using System;
+using System.Net.Sockets;
+using System.Collections;
+using System.Collections.Generic;
+using BELRILIO;
+using BELRILIO.Device;
+
+namespace BELRILIO.Device
+{
+    public class TscDeviceMsg_IptTracerouteRequest : TscDeviceMsg
+    {
+        public I1 IPTLink = new I1();
+        public I2 TracerouteIndex = new I2();
+        public I2 HopCounter = new I2();
+        public I1 PushChannelNumber = new I1();
+
+        public TscDeviceMsg_IptTracerouteRequest()
+        {
+        }
+        public TscDeviceMsg_IptTracerouteRequest(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptTracerouteRequest(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            // Field errors are summed rather than stopping the decode, so a nonzero result only
+            // says that some field failed. Later fields still try to read from the queue.
+            int error = 0;
+            // Fields are read in the same order that Encode writes them. Reordering either side
+            // shifts every field after the change.
+            error += IPTLink.Decode(dataQ);
+            error += TracerouteIndex.Decode(dataQ);
+            error += HopCounter.Decode(dataQ);
+            error += PushChannelNumber.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            // A header passed in through a constructor is reused, so its sequence is kept and only
+            // Command and Len are replaced.
+            if (Header == null)
+                 Header = new tscp_header(); 
+            // A response command equals its request command with the top bit (0x8000) cleared, for
+            // example 0xa00a and 0x200A, or 0xc005 and 0x4005.
+            Header.Command = 0xa00a;
+            len += I1.Size();
+            len += I2.Size();
+            len += I2.Size();
+            len += I1.Size();
+            // Header.Len counts only the body fields after the header, never the header itself. It
+            // must be set before Header.Encode, because the header goes into the queue first.
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += IPTLink.Encode(dataQ);
+            error += TracerouteIndex.Encode(dataQ);
+            error += HopCounter.Encode(dataQ);
+            error += PushChannelNumber.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptTracerouteResponse : TscDeviceMsg
+    {
+        public I2 TracerouteIndex = new I2();
+        public I2 HopCounter = new I2();
+
+        public TscDeviceMsg_IptTracerouteResponse()
+        {
+        }
+        public TscDeviceMsg_IptTracerouteResponse(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptTracerouteResponse(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += TracerouteIndex.Decode(dataQ);
+            error += HopCounter.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x200A;
+            len += I2.Size();
+            len += I2.Size();
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += TracerouteIndex.Encode(dataQ);
+            error += HopCounter.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptDeviceAuthenticationRequest : TscDeviceMsg
+    { 
+        public TscDeviceMsg_IptDeviceAuthenticationRequest()
+        {
+        }
+        public TscDeviceMsg_IptDeviceAuthenticationRequest(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptDeviceAuthenticationRequest(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            // There is no body to read, so this decode never consumes bytes and never reports an
+            // error.
+            int error = 0;
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0xa006;
+            // This request has no body, so the length is zero and only the header is sent.
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptDeviceAuthenticationResponse : TscDeviceMsg
+    {
+        public string account = "";
+        public string password = "";
+        public string number = "";
+        public string description = "";
+
+        public TscDeviceMsg_IptDeviceAuthenticationResponse()
+        {
+        }
+        public TscDeviceMsg_IptDeviceAuthenticationResponse(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptDeviceAuthenticationResponse(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+
+            // The maximum lengths here are 62 for account, 30 for password, 79 for number and 255
+            // for description. The filter and entry types use the same limits for the same fields.
+            error += ExtractString(dataQ, ref account, 62, false); 
+            error += ExtractString(dataQ, ref password, 30, false); 
+            error += ExtractString(dataQ, ref number, 79, false); 
+            error += ExtractString(dataQ, ref description, 255, false); 
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x2006;
+            // String lengths come from StringSize, so they stay consistent with whatever
+            // EncodeString writes, including any length or terminator bytes.
+            len += StringSize(account); 
+            len += StringSize(password); 
+            len += StringSize(number); 
+            len += StringSize(description); 
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += EncodeString(dataQ, account); 
+            error += EncodeString(dataQ, password); 
+            error += EncodeString(dataQ, number); 
+            error += EncodeString(dataQ, description); 
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptDeviceTimeRequest : TscDeviceMsg
+    { 
+        public TscDeviceMsg_IptDeviceTimeRequest()
+        {
+        }
+        public TscDeviceMsg_IptDeviceTimeRequest(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptDeviceTimeRequest(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0xa007;
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptDeviceTimeResponse : TscDeviceMsg
+    { 
+        public I4 time = new I4();
+
+        public TscDeviceMsg_IptDeviceTimeResponse()
+        {
+        }
+        public TscDeviceMsg_IptDeviceTimeResponse(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptDeviceTimeResponse(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += time.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x2007;
+            len += I4.Size();
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += time.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+    public class TscDeviceMsg_IptPushTargetRegisterRequest : TscDeviceMsg
+    {
+        public string targetName = "";  
+        public I2 maxPacketSize = new I2();
+        public I1 maxWindowSize = new I1();
+        
+        
+        public TscDeviceMsg_IptPushTargetRegisterRequest()
+        {
+        }
+        public TscDeviceMsg_IptPushTargetRegisterRequest(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptPushTargetRegisterRequest(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += ExtractString(dataQ, ref targetName,255, false); 
+            // The target name must be read first, because the fixed-size fields come after a
+            // string of varying length.
+            error += maxPacketSize.Decode(dataQ);
+            error += maxWindowSize.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0xc005;
+            len += StringSize(targetName); 
+            len += I2.Size();
+            len += I1.Size();
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += EncodeString(dataQ, targetName); 
+            error += maxPacketSize.Encode(dataQ);
+            error += maxWindowSize.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptPushTargetRegisterResponse : TscDeviceMsg
+    {
+        public I1 response = new I1();
+        public I4 channelNumber = new I4();
+        public TscDeviceMsg_IptPushTargetRegisterResponse()
+        {
+        }
+        public TscDeviceMsg_IptPushTargetRegisterResponse(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptPushTargetRegisterResponse(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += response.Decode(dataQ);
+            error += channelNumber.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x4005;
+            // The sizes are added in a different order from the one Encode writes them in. Only
+            // the total matters here, and the total is the same.
+            len += I4.Size();
+            len += I1.Size();
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += response.Encode(dataQ);
+            error += channelNumber.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptPushTargetDeregisterRequest : TscDeviceMsg
+    { 
+        public string targetName = "";
+
+        public TscDeviceMsg_IptPushTargetDeregisterRequest()
+        {
+        }
+        public TscDeviceMsg_IptPushTargetDeregisterRequest(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptPushTargetDeregisterRequest(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += ExtractString(dataQ, ref targetName,255, false); 
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0xc006;
+            len += StringSize(targetName); 
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += EncodeString(dataQ, targetName); 
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptPushTargetDeregisterResponse : TscDeviceMsg
+    {
+        public I1 response = new I1();
+        public string targetName = "";
+
+        public TscDeviceMsg_IptPushTargetDeregisterResponse()
+        {
+        }
+        public TscDeviceMsg_IptPushTargetDeregisterResponse(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptPushTargetDeregisterResponse(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += response.Decode(dataQ);
+            error += ExtractString(dataQ, ref targetName,255, false); 
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x4006;
+            len += I1.Size();
+            len += StringSize(targetName); 
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += response.Encode(dataQ);
+            error += EncodeString(dataQ, targetName); 
+            return error;
+        }
+     }
+
+
+
+    /// <summary>
+    /// This filter is carried inside the name-list request and has no header of its own. Encode
+    /// writes only the five strings, and Size gives their combined length for the enclosing header.
+    /// </summary>
+    public class PushTargetNameListFilter : TscDeviceMsg
+    {
+        public string targetName = ""; 
+        public string account = ""; 
+        public string number = ""; 
+        public string version = ""; 
+        public string deviceId = ""; 
+
+        public PushTargetNameListFilter()
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += ExtractString(dataQ, ref targetName,255, false); 
+            error += ExtractString(dataQ, ref account, 62, false); 
+            error += ExtractString(dataQ, ref number, 79, false); 
+            error += ExtractString(dataQ, ref version, 19, false); 
+            error += ExtractString(dataQ, ref deviceId, 19, false); 
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += EncodeString(dataQ, targetName); 
+            error += EncodeString(dataQ, account); 
+            error += EncodeString(dataQ, number); 
+            error += EncodeString(dataQ, version); 
+            error += EncodeString(dataQ, deviceId); 
+            return error;
+        }
+        /// <summary>
+        /// This must stay in step with Encode, since the enclosing message uses it as its header
+        /// length.
+        /// </summary>
+        public int Size()
+        {
+            int len = 0;
+            len += StringSize(targetName); 
+            len += StringSize(account); 
+            len += StringSize(number); 
+            len += StringSize(version); 
+            len += StringSize(deviceId); 
+            return len;
+        }
+    }
+    public class TscDeviceMsg_IptPushTargetNamelistRequest : TscDeviceMsg
+    {
+        public PushTargetNameListFilter pushTargetNameListFilter = new PushTargetNameListFilter();
+
+        public TscDeviceMsg_IptPushTargetNamelistRequest()
+        {
+        }
+        public TscDeviceMsg_IptPushTargetNamelistRequest(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptPushTargetNamelistRequest(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += pushTargetNameListFilter.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0xa008;
+            // The body is exactly the filter's strings, with no extra count or padding.
+            len += pushTargetNameListFilter.Size();
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += pushTargetNameListFilter.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+    /// <summary>
+    /// This is one list element with no header. Its layout is five strings followed by a single I1
+    /// transfer status.
+    /// </summary>
+    public class PushTargetNameListEntry : TscDeviceMsg
+    {
+        public string targetName = ""; 
+        public string account = ""; 
+        public string number = ""; 
+        public string version = ""; 
+        public string deviceId = ""; 
+        public I1 transferStatus = new I1();
+
+        public PushTargetNameListEntry()
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += ExtractString(dataQ, ref targetName,255, false); 
+            error += ExtractString(dataQ, ref account, 62, false); 
+            error += ExtractString(dataQ, ref number, 79, false); 
+            error += ExtractString(dataQ, ref version, 19, false); 
+            error += ExtractString(dataQ, ref deviceId, 19, false); 
+            error += transferStatus.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += EncodeString(dataQ, targetName); 
+            error += EncodeString(dataQ, account); 
+            error += EncodeString(dataQ, number); 
+            error += EncodeString(dataQ, version); 
+            error += EncodeString(dataQ, deviceId); 
+            error += transferStatus.Encode(dataQ);
+            return error;
+        }
+        public int Size()
+        {
+            int len = 0;
+            len += StringSize(targetName); 
+            len += StringSize(account); 
+            len += StringSize(number); 
+            len += StringSize(version); 
+            len += StringSize(deviceId); 
+            // The trailing status field adds to the strings' total so that it lines up with
+            // Encode.
+            len += I1.Size();
+            return len;
+        }
+    }
+
+    /// <summary>
+    /// Wire layout is an I4 count followed by the entries back to back. Decode stops only when the
+    /// queue is empty.
+    /// </summary>
+    public class PushTargetNameList : TscDeviceMsg
+    {
+        public I4 size = new I4(); 
+        public List<PushTargetNameListEntry> TargetList = new List<PushTargetNameListEntry>();
+
+        public PushTargetNameList()
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += size.Decode(dataQ);
+
+            // Parse each entry in list
+            while (dataQ.Count > 0)
+            {
+                PushTargetNameListEntry entry = new PushTargetNameListEntry();
+                // An entry is added even when its decode reports an error, so a truncated last
+                // entry still appears in the list.
+                error += entry.Decode(dataQ);
+
+                // Add to list
+                TargetList.Add(entry);
+            }
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+
+            // Update size
+            size.val = TargetList.Count;
+
+            // Add size
+            error += size.Encode(dataQ);
+
+            // Add list
+            foreach (PushTargetNameListEntry entry in TargetList)
+            {
+                error += entry.Encode(dataQ);                
+            }
+            return error;
+        }
+        public int Size()
+        {
+            int len = 0;
+            // One I4 for the count, plus each entry's own size. This has to match what Encode
+            // writes exactly, because it becomes the header length.
+            len += I4.Size();
+
+            foreach (PushTargetNameListEntry entry in TargetList)
+            {
+                len += entry.Size();
+            }
+            return len;
+        }
+    }
+    public class TscDeviceMsg_IptPushTargetNamelistResponse : TscDeviceMsg
+    {
+        public I1 response = new I1();
+        public PushTargetNameList nameList = new PushTargetNameList();
+
+
+        public TscDeviceMsg_IptPushTargetNamelistResponse()
+        {
+        }
+        public TscDeviceMsg_IptPushTargetNamelistResponse(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptPushTargetNamelistResponse(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += response.Decode(dataQ);
+            // The name list must be decoded last, because it takes everything left in the queue.
+            error += nameList.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x2008;
+            len += I1.Size();
+            // The body is one I1 response plus the whole list, including the list's own count
+            // field.
+            len += nameList.Size();
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += response.Encode(dataQ);
+            error += nameList.Encode(dataQ);
+            return error;
+        }
+     }
+    /// <summary>
+    /// This target description is embedded in the open request, with the same string limits as the
+    /// filter but no header.
+    /// </summary>
+    public class PushTargetNameReq : TscDeviceMsg
+    {
+        public string targetName = ""; 
+        public string account = ""; 
+        public string number = ""; 
+        public string version = ""; 
+        public string deviceId = ""; 
+
+        public PushTargetNameReq()
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += ExtractString(dataQ, ref targetName,255, false); 
+            error += ExtractString(dataQ, ref account, 62, false); 
+            error += ExtractString(dataQ, ref number, 79, false); 
+            error += ExtractString(dataQ, ref version, 19, false); 
+            error += ExtractString(dataQ, ref deviceId, 19, false); 
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += EncodeString(dataQ, targetName); 
+            error += EncodeString(dataQ, account); 
+            error += EncodeString(dataQ, number); 
+            error += EncodeString(dataQ, version); 
+            error += EncodeString(dataQ, deviceId); 
+            return error;
+        }
+        public int Size()
+        {
+            int len = 0;
+            len += StringSize(targetName); 
+            len += StringSize(account); 
+            len += StringSize(number); 
+            len += StringSize(version); 
+            len += StringSize(deviceId); 
+            return len;
+        }
+    }
+
+
+    public class TscDeviceMsg_IptPushChannelOpenRequest : TscDeviceMsg
+    {
+        public PushTargetNameReq target = new PushTargetNameReq();
+        public I2 ackTimeout = new I2();
+
+
+        public TscDeviceMsg_IptPushChannelOpenRequest()
+        {
+        }
+        public TscDeviceMsg_IptPushChannelOpenRequest(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptPushChannelOpenRequest(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            // The target strings come before the timeout, so the timeout can only be reached once
+            // all five strings have been read.
+            error += target.Decode(dataQ);
+            error += ackTimeout.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x9000;
+            // The body is the target's strings plus one I2 timeout.
+            len += target.Size();
+            len += I2.Size();
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += target.Encode(dataQ);
+            error += ackTimeout.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptPushChannelOpenResponse : TscDeviceMsg
+    {
+        public I1 response = new I1();
+        public I4 channelNumber = new I4();
+        public I4 dataSourceId = new I4();
+        public I2 maxPacketSize = new I2();
+        public I1 maxWindowSize = new I1();
+        public I1 status = new I1();
+        public I4 targetCount = new I4();
+
+        public TscDeviceMsg_IptPushChannelOpenResponse()
+        {
+        }
+        public TscDeviceMsg_IptPushChannelOpenResponse(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptPushChannelOpenResponse(byte sequence)
+            : base(sequence)
+        {
+        }
+        /// <summary>
+        /// There are seven fixed-size fields and no strings, so the body length is the same for
+        /// every instance.
+        /// </summary>
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += response.Decode(dataQ);
+            error += channelNumber.Decode(dataQ);
+            error += dataSourceId.Decode(dataQ);
+            error += maxPacketSize.Decode(dataQ);
+            error += maxWindowSize.Decode(dataQ);
+            error += status.Decode(dataQ);
+            error += targetCount.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x1000;
+            len += I1.Size();
+            len += I4.Size();
+            len += I4.Size();
+            len += I2.Size();
+            len += I1.Size();
+            len += I1.Size();
+            len += I4.Size();
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += response.Encode(dataQ);
+            error += channelNumber.Encode(dataQ);
+            error += dataSourceId.Encode(dataQ);
+            error += maxPacketSize.Encode(dataQ);
+            error += maxWindowSize.Encode(dataQ);
+            error += status.Encode(dataQ);
+            error += targetCount.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptPushDataTransferRequest : TscDeviceMsg
+    {
+        public I4 channelNumber = new I4();
+        public I4 dataSourceId = new I4();
+        public I1 status = new I1();
+        public I1 blockNumber = new I1();
+        public I4 ArraySize = new I4();
+        public byte[] dataBlock = new byte[1];
+
+
+        public TscDeviceMsg_IptPushDataTransferRequest()
+        {
+        }
+        public TscDeviceMsg_IptPushDataTransferRequest(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptPushDataTransferRequest(byte sequence)
+            : base(sequence)
+        {
+        }
+        /// <summary>
+        /// Decoding runs in wire order: channel, source id, status, block number, then the counted
+        /// data block.
+        /// </summary>
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += channelNumber.Decode(dataQ);
+            error += dataSourceId.Decode(dataQ);
+            error += status.Decode(dataQ);
+            error += blockNumber.Decode(dataQ);
+
+            // Array size may not be correct 
+            error += ArraySize.Decode(dataQ);
+            // A negative count, or one larger than the bytes still queued, means the block is not
+            // fully here yet, so it is read as empty and the queued bytes after the count are left
+            // in place.
+            if (ArraySize.val < 0 || ArraySize.val > dataQ.Count)
+            {
+                // Streaming over tcp, do not have entire msg
+                ArraySize.val = 0;
+                dataBlock[0] = 0; 
+            }
+            else
+            {
+                try 
+                {
+                    // The buffer is sized from the decoded count, so a zero count yields an empty
+                    // block and nothing further is taken from the queue.
+                    dataBlock = new byte[ArraySize.val];  
+                    error += ExtractArray(dataQ, dataBlock, ArraySize.val, false); 
+                } 
+                catch 
+                {
+                    // Streaming over tcp, do not have entire msg
+                    ArraySize.val = 0;
+                    dataBlock[0] = 0; 
+                }
+            }
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x9002;
+            len += I4.Size();
+            len += I4.Size();
+            len += I1.Size();
+            len += I1.Size();
+            len += I4.Size();
+            // The length counts dataBlock.Length, while the count field sent next is whatever
+            // ArraySize holds, so callers keep the two equal. Left at the defaults, the block is
+            // one byte long and the count is zero.
+            len += dataBlock.Length;
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += channelNumber.Encode(dataQ);
+            error += dataSourceId.Encode(dataQ);
+            error += status.Encode(dataQ);
+            error += blockNumber.Encode(dataQ);
+            // The count goes out before the bytes, because Decode reads it first to size its
+            // buffer.
+            error += ArraySize.Encode(dataQ);
+            error += EncodeArray(dataQ, dataBlock); 
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptPushDataTransferResponse : TscDeviceMsg
+    {
+        public I1 response = new I1();
+        public I4 channelNumber = new I4();
+        public I4 dataSourceId = new I4();
+        public I1 status = new I1();
+        public I1 blockNumber = new I1();
+
+        public TscDeviceMsg_IptPushDataTransferResponse()
+        {
+        }
+        public TscDeviceMsg_IptPushDataTransferResponse(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptPushDataTransferResponse(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += response.Decode(dataQ);
+            error += channelNumber.Decode(dataQ);
+            error += dataSourceId.Decode(dataQ);
+            error += status.Decode(dataQ);
+            error += blockNumber.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x1002;
+            len += I1.Size();
+            len += I4.Size();
+            len += I4.Size();
+            len += I1.Size();
+            len += I1.Size();
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += response.Encode(dataQ);
+            error += channelNumber.Encode(dataQ);
+            error += dataSourceId.Encode(dataQ);
+            error += status.Encode(dataQ);
+            error += blockNumber.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptPushChannelCloseRequest : TscDeviceMsg
+    {
+        public I4 PushChannelNumber = new I4();
+
+        public TscDeviceMsg_IptPushChannelCloseRequest()
+        {
+        }
+        public TscDeviceMsg_IptPushChannelCloseRequest(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptPushChannelCloseRequest(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += PushChannelNumber.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x9001;
+            len += I4.Size();
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += PushChannelNumber.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptPushChannelCloseResponse : TscDeviceMsg
+    {
+        public I1 response = new I1();
+        public I4 PushChannelNumber = new I4();
+
+        public TscDeviceMsg_IptPushChannelCloseResponse()
+        {
+        }
+        public TscDeviceMsg_IptPushChannelCloseResponse(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptPushChannelCloseResponse(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += response.Decode(dataQ);
+            error += PushChannelNumber.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x1001;
+            len += I1.Size();
+            len += I4.Size();
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += response.Encode(dataQ);
+            error += PushChannelNumber.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptConnectionOpenRequest : TscDeviceMsg
+    { 
+        public string number = "";
+
+        public TscDeviceMsg_IptConnectionOpenRequest()
+        {
+        }
+        public TscDeviceMsg_IptConnectionOpenRequest(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptConnectionOpenRequest(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            // The number is read with the same 79 limit used for number in the sign-in and target
+            // messages.
+            error += ExtractString(dataQ, ref number, 79, false); 
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x9003;
+            len += StringSize(number); 
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += EncodeString(dataQ, number); 
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptConnectionOpenResponse : TscDeviceMsg
+    {
+        public I1 response = new I1();
+
+        public TscDeviceMsg_IptConnectionOpenResponse()
+        {
+        }
+        public TscDeviceMsg_IptConnectionOpenResponse(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptConnectionOpenResponse(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            error += response.Decode(dataQ);
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x1003;
+            len += I1.Size();
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            error += response.Encode(dataQ);
+            return error;
+        }
+     }
+
+
+
+    public class TscDeviceMsg_IptConnectionCloseRequest : TscDeviceMsg
+    { 
+        public TscDeviceMsg_IptConnectionCloseRequest()
+        {
+        }
+        public TscDeviceMsg_IptConnectionCloseRequest(tscp_header header)
+            : base(header)
+        {
+        }
+        public TscDeviceMsg_IptConnectionCloseRequest(byte sequence)
+            : base(sequence)
+        {
+        }
+        public override int Decode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            return error;
+        }
+        public override int Encode(Queue<byte> dataQ)
+        {
+            int error = 0;
+            int len = 0;
+            if (Header == null)
+                 Header = new tscp_header(); 
+            Header.Command = 0x9004;
+            // A close request carries no body, so its length is zero.
+            Header.Len = len;
+            error += Header.Encode(dataQ);
+            return error;
+        }
+     }
+
+  }
