@@ -909,8 +909,6 @@ namespace BELRILIO
             // most once.
             WDT_Timer.Enabled = false;
 
-            eGateProtocol InputProt = device_properties.ServingNode;
-
             // The whole check is skipped when nobody listens for watchdog timeouts, even if a
             // data-timeout handler exists.
             if (OnWatchdogTimeoutQueueEvent != null)

@@ -28,6 +28,8 @@ namespace DordaRia
         DataApp = 64,
         ProtInt = 128,
         DataInt = 256,
+        IPT = 512,
+        DATA = 1024,
         /// <summary>
         /// Spam sits on bit 15, apart from the low levels, so masks built from the levels Fatal to
         /// DataInt never include it.
@@ -135,7 +137,9 @@ namespace DordaRia
         NodeRestart = 1092,
         NodeServicePause = 1093,
         NodeServiceResume = 1094,
-        NodeServiceSTOP = 1095
+        NodeServiceSTOP = 1095,
+        LogIptMessageIn = 1096,
+        LogIptMessageOut = 1097
     }
 
     /// <summary>
@@ -175,6 +179,18 @@ namespace DordaRia
     public enum eGateProtocol
     {
         TSC2 = 0,
-        IPT = 1
+        IPT = 1,
+        IPPLUS40 = TSC2,
+        gpTcpIpt = IPT
+    }
+    /// <summary>
+    /// Login response codes of IPT_Value.Login_Response, for the scrambled (scl_) and public (pl_) login.
+    /// </summary>
+    public enum eLoginResponse
+    {
+        scl_Success = 1,
+        scl_Redirect = 5,
+        pl_Success = 1,
+        pl_Redirect = 5
     }
 }

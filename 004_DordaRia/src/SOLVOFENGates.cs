@@ -6,7 +6,7 @@ using System.Data.Common;
 
 namespace DordaRia
 {
-    public class SOLVOFENGates : SOLVOFENTableTypes
+    public class SOLVOFENGates : TSCTableTypes
     {
         #region Const
         public static string defaultGroup = "*"; 
@@ -133,7 +133,7 @@ namespace DordaRia
                         {
                             if (value.Length > 0)
                             {
-                                value = SOLVOFENTableTypes.addMySQLEscapeSequence(value);
+                                value = TSCTableTypes.addMySQLEscapeSequence(value);
                                 if (count++ > 0)
                                 {
                                     condQuery.Append(" OR ");
@@ -162,7 +162,7 @@ namespace DordaRia
                         {
                             if (value.Length > 0)
                             {
-                                value = SOLVOFENTableTypes.addMySQLEscapeSequence(value);
+                                value = TSCTableTypes.addMySQLEscapeSequence(value);
                                 condQuery.Append(" AND " + "`" + columIDGate_All[i] + "`" + "=" + "'" + value + "'");
                             }
                         }
@@ -391,7 +391,7 @@ namespace DordaRia
         #region MySQLs
         private static string escapeValue(string v)
         {
-            return v == null ? null : SOLVOFENTableTypes.addMySQLEscapeSequence(v);
+            return v == null ? null : TSCTableTypes.addMySQLEscapeSequence(v);
         }
 
         public static string GetUniqueCallingIDQueryWI(string countnameWI, string callingID, string gateName)

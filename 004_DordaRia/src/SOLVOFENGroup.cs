@@ -10,7 +10,7 @@ namespace DordaRia
     /// Table type for the groups table. Rows are keyed by an auto-increment id, but every query
     /// here looks groups up by GRP_Name.
     /// </summary>
-    public class SOLVOFENGroup : SOLVOFENTableTypes
+    public class SOLVOFENGroup : TSCTableTypes
     {
         private string accountname;
         private string groupName;

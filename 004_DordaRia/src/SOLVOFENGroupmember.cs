@@ -6,7 +6,7 @@ using MySql.Data.MySqlClient;
 
 namespace DordaRia
 {
-	public class SOLVOFENGroupmember : SOLVOFENTableTypes
+	public class SOLVOFENGroupmember : TSCTableTypes
 	{
 		private static string defaultGroup = "*";
 		public const string CountGM_GateNameWI = "COUNT(GM_GateName)";

@@ -10,7 +10,7 @@ namespace DordaRia
     /// Table type for the grouprights table: one row per user and group pair, holding that user's
     /// rights string for the group.
     /// </summary>
-    public class SOLVOFENGrouprights : SOLVOFENTableTypes
+    public class SOLVOFENGrouprights : TSCTableTypes
     {
         private string accountname;
         private string groupName;

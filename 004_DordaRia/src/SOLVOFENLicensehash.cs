@@ -6,7 +6,7 @@ namespace DordaRia
     /// Table type for licensehash. Unlike grouprights and groups, creating it does not drop an
     /// existing table.
     /// </summary>
-    public class SOLVOFENLicensehash : SOLVOFENTableTypes
+    public class SOLVOFENLicensehash : TSCTableTypes
     {
         private int id;
         private string grantHash;

@@ -9,7 +9,7 @@ namespace DordaRia
     /// Table type for licensekeys. LK_Type is stored as text but compared with numbers, so MySQL
     /// converts it to a number for the range tests.
     /// </summary>
-    public class SOLVOFENLicensekeys : SOLVOFENTableTypes
+    public class SOLVOFENLicensekeys : TSCTableTypes
     {
         private int id;
         private string type;

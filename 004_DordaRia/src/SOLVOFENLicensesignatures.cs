@@ -5,7 +5,7 @@ namespace DordaRia
     /// <summary>
     /// Table type for licensesignatures; one row per serial number, with an optional signature.
     /// </summary>
-    public class SOLVOFENLicensesignatures : SOLVOFENTableTypes
+    public class SOLVOFENLicensesignatures : TSCTableTypes
     {
         private int id;
         private string signature;

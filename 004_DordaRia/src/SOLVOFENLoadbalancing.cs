@@ -10,7 +10,7 @@ namespace DordaRia
     /// Statement builder for the loadbalancing table: an ID, a last node ID and nine history
     /// columns.
     /// </summary>
-    public class SOLVOFENLoadbalancing : SOLVOFENTableTypes
+    public class SOLVOFENLoadbalancing : TSCTableTypes
     {
         /// <summary>
         /// creatTableStructure, checkCSVSyntax and getInsertSQLValueStr all index this list from 0

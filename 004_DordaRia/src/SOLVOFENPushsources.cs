@@ -8,7 +8,7 @@ namespace DordaRia
     /// <summary>
     /// Statement builder for pushsources; PS_ChannelNumber is the auto-increment primary key.
     /// </summary>
-    public class SOLVOFENPushsources : SOLVOFENTableTypes
+    public class SOLVOFENPushsources : TSCTableTypes
     {
         /// <summary>
         /// Select order used by GetPSByCondQueryWI and by the ordinal reads in GetPSDBResponseWI.

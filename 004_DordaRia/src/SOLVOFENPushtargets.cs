@@ -2,7 +2,7 @@ using System;
 using MySql.Data.MySqlClient;
 namespace DordaRia
 {
-    public class SOLVOFENPushtargets : SOLVOFENTableTypes
+    public class SOLVOFENPushtargets : TSCTableTypes
     {
         // Names as they appear in the database
         public const string CountPT_ChannelNumberWI = "COUNT(DISTINCT(PT_ChannelNumber))";

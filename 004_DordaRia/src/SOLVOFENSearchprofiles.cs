@@ -1,6 +1,6 @@
 namespace DordaRia
 {
-    public class SOLVOFENSearchprofiles : SOLVOFENTableTypes
+    public class SOLVOFENSearchprofiles : TSCTableTypes
     {
         // Names as they appear in the database
         public const string TableName = "searchprofiles";

@@ -2,7 +2,7 @@ using System;
 using MySql.Data.MySqlClient;
 namespace DordaRia
 {
-    public class SOLVOFENTimmingclass : SOLVOFENTableTypes
+    public class SOLVOFENTimmingclass : TSCTableTypes
     {
         // Names as they appear in the database
         public const string CountTC_NameWI = "COUNT(TC_Name)";

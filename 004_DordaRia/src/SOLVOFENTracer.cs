@@ -1,6 +1,6 @@
 namespace DordaRia
 {
-    public class SOLVOFENTracer : SOLVOFENTableTypes
+    public class SOLVOFENTracer : TSCTableTypes
     {
         // Name as it appears in the database
         public const string TableName = "tracer";

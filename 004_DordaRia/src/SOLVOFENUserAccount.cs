@@ -7,7 +7,7 @@ using System.Data;
 
 namespace DordaRia
 {
-	public class SOLVOFENUserAccount : SOLVOFENTableTypes
+	public class SOLVOFENUserAccount : TSCTableTypes
 	{
 		//user type
 		public const int Usertype_Admin = 5;

@@ -3,7 +3,7 @@ using MySql.Data.MySqlClient;
 
 namespace DordaRia
 {
-    public class SOLVOFENUserProfiles : SOLVOFENTableTypes
+    public class SOLVOFENUserProfiles : TSCTableTypes
     {
         public const string MySQLCmd_SelectLanguage = "SELECT UP_Language FROM `userprofiles`";
         public const string TableName = "userprofiles";

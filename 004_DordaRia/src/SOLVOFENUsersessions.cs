@@ -9,7 +9,7 @@ namespace DordaRia
     /// Builds query text for the usersessions table. Every string value goes through
     /// MySqlHelper.EscapeString before it is placed between single quotes.
     /// </summary>
-    public class SOLVOFENUsersessions : SOLVOFENTableTypes
+    public class SOLVOFENUsersessions : TSCTableTypes
     {
         public const String TableName = "usersessions";
 

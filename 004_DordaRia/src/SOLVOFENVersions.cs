@@ -7,7 +7,7 @@ namespace DordaRia
     /// <summary>
     /// Builds query text for the versions table.
     /// </summary>
-    public class SOLVOFENVersions : SOLVOFENTableTypes
+    public class SOLVOFENVersions : TSCTableTypes
     {
         public const String TableName = "versions";
 

@@ -5,7 +5,7 @@ using MySql.Data.MySqlClient;
 
 namespace DordaRia
 {
-	public class SOLVOFENLogevents : SOLVOFENTableTypes
+	public class SOLVOFENLogevents : TSCTableTypes
 	{
 		#region Constant Attributes
 
@@ -142,7 +142,7 @@ namespace DordaRia
 				{
                     // The value is matched with LIKE and % on both sides, so any value containing
                     // it as a substring matches.
-                    valuePair = SOLVOFENTableTypes.addMySQLEscapeSequence(valuePair);
+                    valuePair = TSCTableTypes.addMySQLEscapeSequence(valuePair);
                     if (conditionCount == 0)
                     {
                         query.Append(" WHERE ");

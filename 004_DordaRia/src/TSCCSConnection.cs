@@ -7,7 +7,7 @@ namespace DordaRia
     /// <summary>
     /// Statement builder for cs_connections, which pairs two gates with a status and a time.
     /// </summary>
-    public class TSCCSConnection : SOLVOFENTableTypes
+    public class TSCCSConnection : TSCTableTypes
     {
         private static string[] columIDCS_All = new string[] { "CS_ID",
                                                                "CS_GateName1", 

@@ -10,7 +10,7 @@ namespace DordaRia
     /// Statement builder and row holder for the ll_connections table; each link joins two gates,
     /// and LL_Name is the unique key that all queries filter on.
     /// </summary>
-    public class TSCLLConnection : SOLVOFENTableTypes
+    public class TSCLLConnection : TSCTableTypes
     {
         /// <summary>
         /// Full column list in table order; creatTableStructure reads these by index, so reordering

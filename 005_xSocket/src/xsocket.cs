@@ -344,7 +344,10 @@ namespace xSocket
 		public enum QueueState
 		{
 			available,
-			full
+			full,
+			// Names of the same states in the callers: data still waits in the queue.
+			Open = full,
+			WaitForAck = full
 		}
 
 		/// <summary>

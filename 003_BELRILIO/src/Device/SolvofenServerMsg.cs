@@ -5,9 +5,9 @@ using System.Collections.Generic;
 
 namespace BELRILIO.Device
 {
-	#region SolvofenDeviceMsg
+	#region TscDeviceMsg
 
-    public abstract class SolvofenDeviceMsg
+    public abstract class TscDeviceMsg
     {
         public class I1
         {
@@ -185,9 +185,9 @@ namespace BELRILIO.Device
 		private String SKeyLogin = "";
 		public tscp_header Header;
 
-		public SolvofenDeviceMsg() {}
-		public SolvofenDeviceMsg(tscp_header _header) {Header = _header;}
-		public SolvofenDeviceMsg(byte sequence) 
+		public TscDeviceMsg() {}
+		public TscDeviceMsg(tscp_header _header) {Header = _header;}
+		public TscDeviceMsg(byte sequence) 
 		{			
 			Header = new tscp_header();
 			Header.Sequence = sequence;
@@ -401,14 +401,14 @@ namespace BELRILIO.Device
 
 	#endregion
 
-	#region SolvofenDeviceMsg_IptUnknownCommandResponse
-	public class SolvofenDeviceMsg_IptUnknownCommandResponse : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptUnknownCommandResponse
+	public class TscDeviceMsg_IptUnknownCommandResponse : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg.I2 unknownRequestCommand = new SolvofenDeviceMsg.I2(); 
+		public TscDeviceMsg.I2 unknownRequestCommand = new TscDeviceMsg.I2(); 
 		
-		public SolvofenDeviceMsg_IptUnknownCommandResponse() : base() {}
-		public SolvofenDeviceMsg_IptUnknownCommandResponse(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptUnknownCommandResponse(byte sequence): base( sequence) {}
+		public TscDeviceMsg_IptUnknownCommandResponse() : base() {}
+		public TscDeviceMsg_IptUnknownCommandResponse(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptUnknownCommandResponse(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -422,7 +422,7 @@ namespace BELRILIO.Device
 			if (Header == null)
 				Header = new tscp_header();
 			Header.Command = (int)tscp_type.unknownCommandResponse;		
-			len += SolvofenDeviceMsg.I2.Size();
+			len += TscDeviceMsg.I2.Size();
 			Header.Len = len;
 
 			retval += Header.Encode(dataQ);
@@ -433,14 +433,14 @@ namespace BELRILIO.Device
 	};
 	#endregion
 	
-	#region SolvofenDeviceMsg_IptPublicLoginRequest
-	public class SolvofenDeviceMsg_IptPublicLoginRequest : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptPublicLoginRequest
+	public class TscDeviceMsg_IptPublicLoginRequest : TscDeviceMsg
 	{		
 		public String User = "";
 		public String Password = "";
-		public SolvofenDeviceMsg_IptPublicLoginRequest() : base() {}
-		public SolvofenDeviceMsg_IptPublicLoginRequest(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptPublicLoginRequest(byte sequence): base(sequence) {}
+		public TscDeviceMsg_IptPublicLoginRequest() : base() {}
+		public TscDeviceMsg_IptPublicLoginRequest(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptPublicLoginRequest(byte sequence): base(sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -467,15 +467,15 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptPublicLoginResponse
-	public class SolvofenDeviceMsg_IptPublicLoginResponse : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptPublicLoginResponse
+	public class TscDeviceMsg_IptPublicLoginResponse : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg.I1 SuccessFlag = new SolvofenDeviceMsg.I1(); 
-		public SolvofenDeviceMsg.I2 WDT = new SolvofenDeviceMsg.I2(); 
+		public TscDeviceMsg.I1 SuccessFlag = new TscDeviceMsg.I1(); 
+		public TscDeviceMsg.I2 WDT = new TscDeviceMsg.I2(); 
 		public String newAddress = "";
-		public SolvofenDeviceMsg_IptPublicLoginResponse() : base() {}
-		public SolvofenDeviceMsg_IptPublicLoginResponse(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptPublicLoginResponse(byte sequence): base( sequence) {}
+		public TscDeviceMsg_IptPublicLoginResponse() : base() {}
+		public TscDeviceMsg_IptPublicLoginResponse(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptPublicLoginResponse(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -491,8 +491,8 @@ namespace BELRILIO.Device
 			if (Header == null)
 				Header = new tscp_header();
 			Header.Command = (int)tscp_type.iptPublicLoginResponse;		
-			len += SolvofenDeviceMsg.I1.Size();	
-			len += SolvofenDeviceMsg.I2.Size();
+			len += TscDeviceMsg.I1.Size();	
+			len += TscDeviceMsg.I2.Size();
 			len += StringSize(newAddress);
 			Header.Len = len;
 			retval += Header.Encode(dataQ);
@@ -504,15 +504,15 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptScrambledLoginRequest
-	public class SolvofenDeviceMsg_IptScrambledLoginRequest : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptScrambledLoginRequest
+	public class TscDeviceMsg_IptScrambledLoginRequest : TscDeviceMsg
 	{		
 		public String User = "";
 		public String Password = "";
 		public byte [] SKey = new byte[32];
-		public SolvofenDeviceMsg_IptScrambledLoginRequest() : base() {}
-		public SolvofenDeviceMsg_IptScrambledLoginRequest(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptScrambledLoginRequest(byte sequence): base( sequence) {}
+		public TscDeviceMsg_IptScrambledLoginRequest() : base() {}
+		public TscDeviceMsg_IptScrambledLoginRequest(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptScrambledLoginRequest(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -540,16 +540,16 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptScrambledLoginResponse
-	public class SolvofenDeviceMsg_IptScrambledLoginResponse : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptScrambledLoginResponse
+	public class TscDeviceMsg_IptScrambledLoginResponse : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg.I1 SuccessFlag = new SolvofenDeviceMsg.I1(); 
-		public SolvofenDeviceMsg.I2 WDT = new SolvofenDeviceMsg.I2(); 
+		public TscDeviceMsg.I1 SuccessFlag = new TscDeviceMsg.I1(); 
+		public TscDeviceMsg.I2 WDT = new TscDeviceMsg.I2(); 
 		public String newAddress = "";
 
-		public SolvofenDeviceMsg_IptScrambledLoginResponse() : base() {}
-		public SolvofenDeviceMsg_IptScrambledLoginResponse(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptScrambledLoginResponse(byte sequence): base( sequence) {}
+		public TscDeviceMsg_IptScrambledLoginResponse() : base() {}
+		public TscDeviceMsg_IptScrambledLoginResponse(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptScrambledLoginResponse(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -565,8 +565,8 @@ namespace BELRILIO.Device
 			if (Header == null)
 				Header = new tscp_header();
 			Header.Command = (int)tscp_type.iptScrambledLoginResponse;		
-			len += SolvofenDeviceMsg.I1.Size();	
-			len += SolvofenDeviceMsg.I2.Size();
+			len += TscDeviceMsg.I1.Size();	
+			len += TscDeviceMsg.I2.Size();
 			len += StringSize(newAddress);
 			Header.Len = len;
 			retval += Header.Encode(dataQ);
@@ -578,13 +578,13 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptLogoutRequest
-	public class SolvofenDeviceMsg_IptLogoutRequest : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptLogoutRequest
+	public class TscDeviceMsg_IptLogoutRequest : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg.I1 logoutReason = new SolvofenDeviceMsg.I1();
-		public SolvofenDeviceMsg_IptLogoutRequest() : base() {}
-		public SolvofenDeviceMsg_IptLogoutRequest(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptLogoutRequest(byte sequence): base( sequence) {}
+		public TscDeviceMsg.I1 logoutReason = new TscDeviceMsg.I1();
+		public TscDeviceMsg_IptLogoutRequest() : base() {}
+		public TscDeviceMsg_IptLogoutRequest(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptLogoutRequest(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -598,7 +598,7 @@ namespace BELRILIO.Device
 			if (Header == null)
 				Header = new tscp_header();
 			Header.Command = (int)tscp_type.iptLogoutRequest;		
-			len += SolvofenDeviceMsg.I1.Size();	
+			len += TscDeviceMsg.I1.Size();	
 			Header.Len = len;
 			retval += Header.Encode(dataQ);
 			retval += logoutReason.Encode(dataQ);
@@ -607,13 +607,13 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptLogoutResponse
-	public class SolvofenDeviceMsg_IptLogoutResponse : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptLogoutResponse
+	public class TscDeviceMsg_IptLogoutResponse : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg.I1 response = new SolvofenDeviceMsg.I1();
-		public SolvofenDeviceMsg_IptLogoutResponse() : base() {}
-		public SolvofenDeviceMsg_IptLogoutResponse(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptLogoutResponse(byte sequence): base( sequence) {}
+		public TscDeviceMsg.I1 response = new TscDeviceMsg.I1();
+		public TscDeviceMsg_IptLogoutResponse() : base() {}
+		public TscDeviceMsg_IptLogoutResponse(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptLogoutResponse(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -627,7 +627,7 @@ namespace BELRILIO.Device
 			if (Header == null)
 				Header = new tscp_header();
 			Header.Command = (int)tscp_type.iptLogoutResponse;		
-			len += SolvofenDeviceMsg.I1.Size();	
+			len += TscDeviceMsg.I1.Size();	
 			Header.Len = len;
 			retval += Header.Encode(dataQ);
 			retval += response.Encode(dataQ);
@@ -636,15 +636,15 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptMaintenanceRequest
-	public class SolvofenDeviceMsg_IptMaintenanceRequest : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptMaintenanceRequest
+	public class TscDeviceMsg_IptMaintenanceRequest : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg.I2 idleTime = new SolvofenDeviceMsg.I2();   
+		public TscDeviceMsg.I2 idleTime = new TscDeviceMsg.I2();   
 		public String newAddress = "";
 		
-		public SolvofenDeviceMsg_IptMaintenanceRequest() : base() {}
-		public SolvofenDeviceMsg_IptMaintenanceRequest(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptMaintenanceRequest(byte sequence): base( sequence) {}
+		public TscDeviceMsg_IptMaintenanceRequest() : base() {}
+		public TscDeviceMsg_IptMaintenanceRequest(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptMaintenanceRequest(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -659,7 +659,7 @@ namespace BELRILIO.Device
 			if (Header == null)
 				Header = new tscp_header();
 			Header.Command = (int)tscp_type.iptMaintenanceRequest;		
-			len += SolvofenDeviceMsg.I2.Size();	
+			len += TscDeviceMsg.I2.Size();	
 			len += StringSize(newAddress);
 			Header.Len = len;
 			retval += Header.Encode(dataQ);
@@ -670,13 +670,13 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptMaintenanceResponse
-	public class SolvofenDeviceMsg_IptMaintenanceResponse : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptMaintenanceResponse
+	public class TscDeviceMsg_IptMaintenanceResponse : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg.I1 response = new SolvofenDeviceMsg.I1();
-		public SolvofenDeviceMsg_IptMaintenanceResponse() : base() {}
-		public SolvofenDeviceMsg_IptMaintenanceResponse(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptMaintenanceResponse(byte sequence): base( sequence) {}
+		public TscDeviceMsg.I1 response = new TscDeviceMsg.I1();
+		public TscDeviceMsg_IptMaintenanceResponse() : base() {}
+		public TscDeviceMsg_IptMaintenanceResponse(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptMaintenanceResponse(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -690,7 +690,7 @@ namespace BELRILIO.Device
 			if (Header == null)
 				Header = new tscp_header();
 			Header.Command = (int)tscp_type.iptMaintenanceResponse;		
-			len += SolvofenDeviceMsg.I1.Size();	
+			len += TscDeviceMsg.I1.Size();	
 			Header.Len = len;
 			retval += Header.Encode(dataQ);
 			retval += response.Encode(dataQ);
@@ -699,12 +699,12 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptNetworkStatusRequest
-	public class SolvofenDeviceMsg_IptNetworkStatusRequest : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptNetworkStatusRequest
+	public class TscDeviceMsg_IptNetworkStatusRequest : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg_IptNetworkStatusRequest() : base() {}
-		public SolvofenDeviceMsg_IptNetworkStatusRequest(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptNetworkStatusRequest(byte sequence): base( sequence) {}
+		public TscDeviceMsg_IptNetworkStatusRequest() : base() {}
+		public TscDeviceMsg_IptNetworkStatusRequest(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptNetworkStatusRequest(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -724,21 +724,21 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptNetworkStatusResponse 
-	public class SolvofenDeviceMsg_IptNetworkStatusResponse : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptNetworkStatusResponse 
+	public class TscDeviceMsg_IptNetworkStatusResponse : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg.I1 deviceType = new SolvofenDeviceMsg.I1();
-		public SolvofenDeviceMsg.I4 Status1 = new SolvofenDeviceMsg.I4();
-		public SolvofenDeviceMsg.I4 Status2 = new SolvofenDeviceMsg.I4();
-		public SolvofenDeviceMsg.I4 Status3 = new SolvofenDeviceMsg.I4();
-		public SolvofenDeviceMsg.I4 Status4 = new SolvofenDeviceMsg.I4();
-		public SolvofenDeviceMsg.I4 Status5 = new SolvofenDeviceMsg.I4();
+		public TscDeviceMsg.I1 deviceType = new TscDeviceMsg.I1();
+		public TscDeviceMsg.I4 Status1 = new TscDeviceMsg.I4();
+		public TscDeviceMsg.I4 Status2 = new TscDeviceMsg.I4();
+		public TscDeviceMsg.I4 Status3 = new TscDeviceMsg.I4();
+		public TscDeviceMsg.I4 Status4 = new TscDeviceMsg.I4();
+		public TscDeviceMsg.I4 Status5 = new TscDeviceMsg.I4();
 		public String Status6 = "";
 		public String Status7 = "";
 		
-		public SolvofenDeviceMsg_IptNetworkStatusResponse() : base() {}
-		public SolvofenDeviceMsg_IptNetworkStatusResponse(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptNetworkStatusResponse(byte sequence): base( sequence) {}
+		public TscDeviceMsg_IptNetworkStatusResponse() : base() {}
+		public TscDeviceMsg_IptNetworkStatusResponse(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptNetworkStatusResponse(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -759,12 +759,12 @@ namespace BELRILIO.Device
 			if (Header == null)
 				Header = new tscp_header();
 			Header.Command = (int)tscp_type.iptNetworkStatusResponse;		
-			len += SolvofenDeviceMsg.I1.Size();	
-			len += SolvofenDeviceMsg.I4.Size();
-			len += SolvofenDeviceMsg.I4.Size();
-			len += SolvofenDeviceMsg.I4.Size();
-			len += SolvofenDeviceMsg.I4.Size();
-			len += SolvofenDeviceMsg.I4.Size();
+			len += TscDeviceMsg.I1.Size();	
+			len += TscDeviceMsg.I4.Size();
+			len += TscDeviceMsg.I4.Size();
+			len += TscDeviceMsg.I4.Size();
+			len += TscDeviceMsg.I4.Size();
+			len += TscDeviceMsg.I4.Size();
 			len += StringSize(Status6);
 			len += StringSize(Status7);
 			Header.Len = len;
@@ -783,12 +783,12 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptProtocolVersionRequest 
-	public class SolvofenDeviceMsg_IptProtocolVersionRequest : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptProtocolVersionRequest 
+	public class TscDeviceMsg_IptProtocolVersionRequest : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg_IptProtocolVersionRequest() : base() {}
-		public SolvofenDeviceMsg_IptProtocolVersionRequest(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptProtocolVersionRequest(byte sequence): base( sequence) {}
+		public TscDeviceMsg_IptProtocolVersionRequest() : base() {}
+		public TscDeviceMsg_IptProtocolVersionRequest(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptProtocolVersionRequest(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -808,13 +808,13 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptProtocolVersionResponse
-	public class SolvofenDeviceMsg_IptProtocolVersionResponse : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptProtocolVersionResponse
+	public class TscDeviceMsg_IptProtocolVersionResponse : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg.I1 response = new SolvofenDeviceMsg.I1();
-		public SolvofenDeviceMsg_IptProtocolVersionResponse() : base() {}
-		public SolvofenDeviceMsg_IptProtocolVersionResponse(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptProtocolVersionResponse(byte sequence): base( sequence) {}
+		public TscDeviceMsg.I1 response = new TscDeviceMsg.I1();
+		public TscDeviceMsg_IptProtocolVersionResponse() : base() {}
+		public TscDeviceMsg_IptProtocolVersionResponse(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptProtocolVersionResponse(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -828,7 +828,7 @@ namespace BELRILIO.Device
 			if (Header == null)
 				Header = new tscp_header();
 			Header.Command = (int)tscp_type.iptProtocolVersionResponse;	
-			len += SolvofenDeviceMsg.I1.Size();
+			len += TscDeviceMsg.I1.Size();
 			Header.Len = len;
 			retval += Header.Encode(dataQ);
 			retval += response.Encode(dataQ);
@@ -837,12 +837,12 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptDeviceFirmwareRequest
-	public class SolvofenDeviceMsg_IptDeviceFirmwareRequest : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptDeviceFirmwareRequest
+	public class TscDeviceMsg_IptDeviceFirmwareRequest : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg_IptDeviceFirmwareRequest() : base() {}
-		public SolvofenDeviceMsg_IptDeviceFirmwareRequest(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptDeviceFirmwareRequest(byte sequence): base( sequence) {}
+		public TscDeviceMsg_IptDeviceFirmwareRequest() : base() {}
+		public TscDeviceMsg_IptDeviceFirmwareRequest(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptDeviceFirmwareRequest(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -862,13 +862,13 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptDeviceFirmwareResponse
-	public class SolvofenDeviceMsg_IptDeviceFirmwareResponse : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptDeviceFirmwareResponse
+	public class TscDeviceMsg_IptDeviceFirmwareResponse : TscDeviceMsg
 	{		
 		public String version = "";
-		public SolvofenDeviceMsg_IptDeviceFirmwareResponse() : base() {}
-		public SolvofenDeviceMsg_IptDeviceFirmwareResponse(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptDeviceFirmwareResponse(byte sequence): base( sequence) {}
+		public TscDeviceMsg_IptDeviceFirmwareResponse() : base() {}
+		public TscDeviceMsg_IptDeviceFirmwareResponse(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptDeviceFirmwareResponse(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -891,12 +891,12 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptDeviceIdentifierRequest
-	public class SolvofenDeviceMsg_IptDeviceIdentifierRequest : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptDeviceIdentifierRequest
+	public class TscDeviceMsg_IptDeviceIdentifierRequest : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg_IptDeviceIdentifierRequest() : base() {}
-		public SolvofenDeviceMsg_IptDeviceIdentifierRequest(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptDeviceIdentifierRequest(byte sequence): base( sequence) {}
+		public TscDeviceMsg_IptDeviceIdentifierRequest() : base() {}
+		public TscDeviceMsg_IptDeviceIdentifierRequest(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptDeviceIdentifierRequest(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -916,13 +916,13 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptDeviceIdentifierResponse
-	public class SolvofenDeviceMsg_IptDeviceIdentifierResponse : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptDeviceIdentifierResponse
+	public class TscDeviceMsg_IptDeviceIdentifierResponse : TscDeviceMsg
 	{		
 		public String deviceID = "";
-		public SolvofenDeviceMsg_IptDeviceIdentifierResponse() : base() {}
-		public SolvofenDeviceMsg_IptDeviceIdentifierResponse(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptDeviceIdentifierResponse(byte sequence): base( sequence) {}
+		public TscDeviceMsg_IptDeviceIdentifierResponse() : base() {}
+		public TscDeviceMsg_IptDeviceIdentifierResponse(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptDeviceIdentifierResponse(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -945,12 +945,12 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptIPStatisticRequest
-	public class SolvofenDeviceMsg_IptIPStatisticRequest : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptIPStatisticRequest
+	public class TscDeviceMsg_IptIPStatisticRequest : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg_IptIPStatisticRequest() : base() {}
-		public SolvofenDeviceMsg_IptIPStatisticRequest(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptIPStatisticRequest(byte sequence): base( sequence) {}
+		public TscDeviceMsg_IptIPStatisticRequest() : base() {}
+		public TscDeviceMsg_IptIPStatisticRequest(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptIPStatisticRequest(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -970,15 +970,15 @@ namespace BELRILIO.Device
 	};
 	#endregion
 
-	#region SolvofenDeviceMsg_IptIPStatisticResponse
-	public class SolvofenDeviceMsg_IptIPStatisticResponse : SolvofenDeviceMsg
+	#region TscDeviceMsg_IptIPStatisticResponse
+	public class TscDeviceMsg_IptIPStatisticResponse : TscDeviceMsg
 	{		
-		public SolvofenDeviceMsg.I1 response = new SolvofenDeviceMsg.I1();
-		public SolvofenDeviceMsg.L8 IP_RX = new SolvofenDeviceMsg.L8();
-		public SolvofenDeviceMsg.L8 IP_TX = new SolvofenDeviceMsg.L8();
-		public SolvofenDeviceMsg_IptIPStatisticResponse() : base() {}
-		public SolvofenDeviceMsg_IptIPStatisticResponse(tscp_header header) : base(header) {}
-		public SolvofenDeviceMsg_IptIPStatisticResponse(byte sequence): base( sequence) {}
+		public TscDeviceMsg.I1 response = new TscDeviceMsg.I1();
+		public TscDeviceMsg.L8 IP_RX = new TscDeviceMsg.L8();
+		public TscDeviceMsg.L8 IP_TX = new TscDeviceMsg.L8();
+		public TscDeviceMsg_IptIPStatisticResponse() : base() {}
+		public TscDeviceMsg_IptIPStatisticResponse(tscp_header header) : base(header) {}
+		public TscDeviceMsg_IptIPStatisticResponse(byte sequence): base( sequence) {}
 		public override int Decode(Queue<byte> dataQ)				//number of bytes decode
 		{
 			int retval = 0;
@@ -995,9 +995,9 @@ namespace BELRILIO.Device
 			if (Header == null)
 				Header = new tscp_header();
 			Header.Command = (int)tscp_type.iptIPStatisticResponse;	
-			len += SolvofenDeviceMsg.I1.Size();	
-			len += SolvofenDeviceMsg.L8.Size();	
-			len += SolvofenDeviceMsg.L8.Size();	
+			len += TscDeviceMsg.I1.Size();	
+			len += TscDeviceMsg.L8.Size();	
+			len += TscDeviceMsg.L8.Size();	
 
 			Header.Len = len;
 			retval += Header.Encode(dataQ);
