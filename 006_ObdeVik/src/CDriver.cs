@@ -1,4 +1,3 @@
-using ObdeVik.Language;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,4 +1,3 @@
-using LibExtensions;
 using System.Collections.Generic;
 
 namespace ObdeVik

@@ -1,5 +1,3 @@
-using ObdeVik.Language;
-using LibExtensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;

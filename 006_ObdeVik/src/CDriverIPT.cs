@@ -1,5 +1,4 @@
-using ObdeVik.Language;
-using LibExtensions;
+using static ObdeVik.Language;
 using System;
 using System.Collections.Generic;
 using System.Net;

@@ -1,4 +1,3 @@
-using Lib;
 using Microsoft.Office.Interop.Excel;
 using System;
 using System.Collections.Generic;
@@ -42,7 +41,7 @@ namespace ObdeVik
         /// <summary>
         /// Sheets are 1-based, so index 1 is the first named sheet from CreateExcelFile.
         /// </summary>
-        public static Worksheet GetWorksheet(Application excel, int index) => excel.ActiveWorkbook.Sheets[ index ]; // index = 1...n
+        public static Worksheet GetWorksheet(this Application excel, int index) => excel.ActiveWorkbook.Sheets[ index ]; // index = 1...n
 
 
         /// <summary>

@@ -1,7 +1,6 @@
 namespace ObdeVik
 {
     using System.Windows.Forms;
-    using Lib;
     using System.Collections.Generic;
     using System.Data;
     using static ZDUE;

@@ -1,4 +1,3 @@
-using LibExtensions;
 using System;
 using System.Windows.Forms;
 

@@ -11,25 +11,6 @@ using System.Windows.Forms;
 
 namespace ObdeVik
 {
-    public enum tables
-    {
-        TableProfile,
-        TableCom,
-        TableIP,
-        TableIPT,
-        TableStatus,
-        TableRecord,
-        Table6061,
-        Table7076,
-        Table78,
-        Table79,
-        Table82,
-        TableAll,
-        TableMeterRecord,
-        TableMeterProfile,
-        None
-    }
-
     class cAES
     {
         static string aeskey = "REPLACE_WITH_AES_KEY_HEX";

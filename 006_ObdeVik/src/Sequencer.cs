@@ -671,9 +671,9 @@ public class Sequencer
     }
     private bool IsValidConnectionType(string c) => c == Setting.TCOM || c == Setting.TIP || c == Setting.TIPT;
     public DBTables TableForConnectionType(string c) => 
-        c == Setting.TCOM ? DBTables.TableConTCOM :
-        c == Setting.TIP ? DBTables.TableConTIP :
-        c == Setting.TIPT ? DBTables.TableConTIPTunnel : DBTables.None;
+        c == Setting.TCOM ? DBTables.TableCom :
+        c == Setting.TIP ? DBTables.TableIP :
+        c == Setting.TIPT ? DBTables.TableIPT : DBTables.None;
     private bool IsValidConfigname(string configname, string conType) => // checking vs. DB
         Main.CurrentDatabase.GetListValues((int)TableForConnectionType(conType), 1, "").Contains(configname);
     private void GetDeviceIdAndPass(string configname, string conType, out string deviceid, out string password)

@@ -1,4 +1,3 @@
-using LibExtensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -576,7 +575,8 @@ namespace ObdeVik
 
 			foreach (string key in newProfile.Keys.ToList())
 			{
-				if (key.StartsWith("Table"))
+				// Tables without a view (IPT, records) keep their prefilled value.
+				if (key.StartsWith("Table") && Main.ListOfUITables.Any(td => td.Name == "UI" + key))
 				{
 					string referToConfigName = Main.UIviewByName("UI" + key).ConfigName;
 
@@ -761,7 +761,7 @@ namespace ObdeVik
 
 			bool alreadyExists = CurrentDatabase.HasTableRowWithValue((int)tableType, (int)columnID, colVal);
 			if (isDateTable)
-				alreadyExists = CurrentDatabase.HasTableRowWithValue((int)tableType, (int)TableStatus.ModifiedDate, dic.GetValue(TDATE));
+				alreadyExists = CurrentDatabase.HasTableRowWithValue((int)tableType, (int)TableStatus.date, dic.GetValue(TDATE));
 
 			//and do it
 			if (!alreadyExists)

@@ -1,6 +1,3 @@
-using LibConfig;
-using LibSequencer;
-using LibTsc;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Language;
-using LibExtensions;
-using TscClientLib;
 using Label = System.Windows.Forms.Label;
 namespace ObdeVik
 {

@@ -4,10 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
-using TscAllgemein;
 using DordaRia;
-using TscParser;
-using KVTrans;
 
 namespace ObdeVik
 {

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TscClientLib;
 using System.Threading;
-using LibExtensions;
 
 namespace ObdeVik
 {

@@ -6,12 +6,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-using LibCommon;
-using LibExtensions;
-using LibCommon.Structs;
-using LibUDP.Structs;
 
-using Tsc.Defines;
 
 namespace ObdeVik
 {

@@ -1,4 +1,3 @@
-using LibExtensions;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

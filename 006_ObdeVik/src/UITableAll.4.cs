@@ -1,4 +1,3 @@
-using LibRenvovelComponents;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

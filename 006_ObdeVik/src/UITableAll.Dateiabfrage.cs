@@ -445,7 +445,7 @@ namespace ObdeVik
             this.GB82R2.Location = new System.Drawing.Point(0, 174);
             this.GB82R2.Margin = new System.Windows.Forms.Padding(0);
             this.GB82R2.Name = "GB82R2";
-            this.GB82R2.Size = new System.Drawing.Size(348, this.H_BIG82);
+            this.GB82R2.Size = new System.Drawing.Size(348, H_BIG82);
             this.GB82R2.TabIndex = 69;
             this.GB82R2.TabStop = false;
             this.GB82R2.Text = "Ping";
@@ -925,7 +925,7 @@ namespace ObdeVik
             this.GB82L2.Location = new System.Drawing.Point(0, 174);
             this.GB82L2.Margin = new System.Windows.Forms.Padding(0);
             this.GB82L2.Name = "GB82L2";
-            this.GB82L2.Size = new System.Drawing.Size(348, this.H_BIG82);
+            this.GB82L2.Size = new System.Drawing.Size(348, H_BIG82);
             this.GB82L2.TabIndex = 29;
             this.GB82L2.TabStop = false;
             this.GB82L2.Text = "Berechtigte Adressen";

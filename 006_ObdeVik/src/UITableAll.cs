@@ -33,13 +33,13 @@ namespace ObdeVik
 
             Dictionary<string, Control> dicTableControls = new Dictionary<string, Control>();
 
-            dicTableControls.Add(TableAll.C60.ColumnName(), P60Values);      // 60
-            dicTableControls.Add(TableAll.C61.ColumnName(), P61Values);      // 61
-            dicTableControls.Add(TableAll.C70.ColumnName(), P70Values);      // 70
-            dicTableControls.Add(TableAll.C76.ColumnName(), P76Values);      // 76
-            dicTableControls.Add(TableAll.C78.ColumnName(), P78Values);      // 78
-            dicTableControls.Add(TableAll.C79.ColumnName(), P79Values);      // 79
-            dicTableControls.Add(TableAll.C82.ColumnName(), P82Values);      // 82
+            dicTableControls.Add(Setting.ColumnName(TableAll.C60), P60Values);      // 60
+            dicTableControls.Add(Setting.ColumnName(TableAll.C61), P61Values);      // 61
+            dicTableControls.Add(Setting.ColumnName(TableAll.C70), P70Values);      // 70
+            dicTableControls.Add(Setting.ColumnName(TableAll.C76), P76Values);      // 76
+            dicTableControls.Add(Setting.ColumnName(TableAll.C78), P78Values);      // 78
+            dicTableControls.Add(Setting.ColumnName(TableAll.C79), P79Values);      // 79
+            dicTableControls.Add(Setting.ColumnName(TableAll.C82), P82Values);      // 82
 
             // The column names map each table class to the panel that holds its fields. Init
             // receives this map, so a class missing here is not bound to any controls.

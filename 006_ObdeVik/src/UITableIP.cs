@@ -22,7 +22,7 @@ namespace ObdeVik {
             Dictionary<string, Control> dicTable = new Dictionary<string, Control>();
             // Only PIPValues is mapped, under the TableIP parameter column. This must follow
             // InitializeComponent so that PIPValues already exists when Init receives it.
-            dicTable.Add(TableIP.parameter.ColumnName(), this.PIPValues);
+            dicTable.Add(Setting.ColumnName(TableIP.parameter), this.PIPValues);
             base.Init(typeof(UCMultiConfigs), dicTable);
         }
 

@@ -45,7 +45,7 @@ namespace ObdeVik
       for (int i = 0; i < lColumns.Count; i++)
       {
         int _IndexOf = CLB.Items.IndexOf(lColumns[i]);
-        if (CLB.Items.Count > _IndexOf)
+        if (_IndexOf >= 0)
           dicColumns.Add(i, _IndexOf);
       }
       // The order is fixed: index 0 holds the long row ID and index 4 holds the raw data line
@@ -63,8 +63,11 @@ namespace ObdeVik
         for (int i = 0; i < lColumns.Count; i++)
         {
           dataTable.Columns[i].ColumnName = lColumns[i];
-          CLB.Items[dicColumns[i]] = lColumns[i];
+          if (dicColumns.ContainsKey(i)) CLB.Items[dicColumns[i]] = lColumns[i];
         }
+        // The grid's columns take the new names only when it is bound again (Mono does not follow a rename).
+        DGV.DataSource = null;
+        DGV.DataSource = dataTable;
         DGV.Columns[lColumns[0]].Width = 63;
         DGV.Columns[lColumns[1]].Width = 126;
         DGV.Columns[lColumns[2]].Width = 153;

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using AWP.Helper;
-using LibExtensions;
 
 namespace ObdeVik
 {

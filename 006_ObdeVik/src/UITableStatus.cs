@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using LibExtensions;
 
 namespace ObdeVik
 {
@@ -12,7 +11,7 @@ namespace ObdeVik
     public UITableStatus()
     {
       InitializeComponent();
-      this.DoubleBufferRecursive();
+      this.DoubleBufferRecursive(true);
       Dictionary<string, Control> dicControl = new Dictionary<string, Control>();
 
       // The keys tie each control to its stored column for the base class.

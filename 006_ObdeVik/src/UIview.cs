@@ -1,22 +1,9 @@
-using dntbase.extensions;
-using dntminit.types;
-using dntmitr.win.zdue.uc;
-using dntmsctools.Misc;
-using dntmtools.types;
-using dntmuidb.parameter.view.meterprofiles;
-using ObdeVik.FKonfiguration;
-using LibDeviceCommCategories;
-using LibDeviceCommLogics;
-using Ore;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using TableTools;
-using TableTools.DBTableClasses;
-using ZDUEParametrierTool;
 
 namespace ObdeVik
 {
@@ -111,7 +98,7 @@ namespace ObdeVik
         {
             get
             {
-                return TableTools.Setting.ColumnName(Table);
+                return Setting.ColumnName(Table);
             }
         }
         #endregion

@@ -7,7 +7,6 @@ using System.Text.RegularExpressions;
 using System.Data;
 using System.Drawing;
 using System.Diagnostics;
-using LibExtensions;
 
 namespace ObdeVik
 {
@@ -1260,7 +1259,7 @@ namespace ObdeVik
 
             foreach (Control i in con.Controls) TextboxesFromDataDictionary(i, dic);
 		}
-		public static SortedDictionary<int, string> TextboxesToDataDictionary(Control con, ClassID classID)
+		public static SortedDictionary<int, string> TextboxesToDataDictionary(this Control con, ClassID classID)
 		{
 			SortedDictionary<int,string> dic = new SortedDictionary<int,string>();
 			TextboxesToDictionary(con, ref dic, classID);
@@ -1386,7 +1385,7 @@ namespace ObdeVik
 		}
 
 
-		public static Dictionary<string, string> GetFormatedReadoutDictionary(Dictionary<string,string> dicIn)
+		public static Dictionary<string, string> GetFormatedReadoutDictionary(this Dictionary<string,string> dicIn)
 		{
 			var dicOut = new Dictionary<string,string>();
 
@@ -1452,7 +1451,7 @@ namespace ObdeVik
 		}
 
 
-		public static void HideReserved(Control c, bool hide)
+		public static void HideReserved(this Control c, bool hide)
 		{
 			// A control is affected when its text starts with "reserv" or it is a read-only
 			// TextBox. Its Visible property is set to hide as passed, so true shows these controls

@@ -1,0 +1,32 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ObdeVik.Tests
+{
+	// The program keeps its databases in the folder named by OptionalStorePath.txt beside it:
+	// each test that starts the program points it at a new empty folder.
+	static class TestStore
+	{
+		public static string NewStore()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "obdevik-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			File.WriteAllText(Path.Combine(FileIO.PATH_APP, "OptionalStorePath.txt"), dir + Path.DirectorySeparatorChar);
+			return dir;
+		}
+
+		public static FMain Start()
+		{
+			var f = new FMain();
+			f.Show();
+			Application.DoEvents();
+			return f;
+		}
+
+		public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
+	}
+}
