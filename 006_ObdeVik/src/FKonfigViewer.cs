@@ -510,7 +510,7 @@ namespace ObdeVik
             XmlIO.RowFromList(DGVDE, new List<string>() { "", "", "Klasse 70: IPT Primary", "", "" });
             XmlIO.RowFromList(DGVDE, new List<string>() { "C70", "2", "IP, IP-Adresse (des IP-T Master)", "", "Default: leer" });
             XmlIO.RowFromList(DGVDE, new List<string>() { "C70", "66", "Port, IP-Adresse (des IP-T Master)", "", "Default: 26862" });
-            XmlIO.RowFromList(DGVDE, new List<string>() { "C70", "79", "IPT Login Name", "", "Default: leer" });
+            XmlIO.RowFromList(DGVDE, new List<string>() { "C70", "82", "IPT Login Name", "", "Default: leer" });
             XmlIO.RowFromList(DGVDE, new List<string>() { "C70", "116", "IPT Passwort", "", "Default: PW0" });
             XmlIO.RowFromList(DGVDE, new List<string>() { "C70", "76", "Anzahl Loginversuche", "", "Default: 3" });
 
@@ -518,7 +518,7 @@ namespace ObdeVik
             XmlIO.RowFromList(DGVDE, new List<string>() { "", "", "Klasse 76: IPT Secondary", "", "" });
             XmlIO.RowFromList(DGVDE, new List<string>() { "C76", "2", "IP, IP-Adresse (des IP-T Master)", "", "Default: leer" });
             XmlIO.RowFromList(DGVDE, new List<string>() { "C76", "66", "Port, IP-Adresse (des IP-T Master)", "", "Default: 26862" });
-            XmlIO.RowFromList(DGVDE, new List<string>() { "C76", "77", "IPT Login Name", "", "Default: leer" });
+            XmlIO.RowFromList(DGVDE, new List<string>() { "C76", "79", "IPT Login Name", "", "Default: leer" });
             XmlIO.RowFromList(DGVDE, new List<string>() { "C76", "113", "IPT Passwort", "", "Default: PW0" });
 
             DGVDE.Rows.Add();
@@ -685,7 +685,7 @@ namespace ObdeVik
             XmlIO.RowFromList(DGVEN, new List<string>() { "", "", "Class 70: IPT Primary", "", "" });
             XmlIO.RowFromList(DGVEN, new List<string>() { "C70", "2", "IP, IP-Addresse (of IP-T Master)", "", "Default: empty" });
             XmlIO.RowFromList(DGVEN, new List<string>() { "C70", "66", "Port, IP-Address (of IP-T Master)", "", "Default: 26862" });
-            XmlIO.RowFromList(DGVEN, new List<string>() { "C70", "79", "IPT Login Name", "", "Default: empty" });
+            XmlIO.RowFromList(DGVEN, new List<string>() { "C70", "82", "IPT Login Name", "", "Default: empty" });
             XmlIO.RowFromList(DGVEN, new List<string>() { "C70", "116", "IPT Password", "", "Default: PW0" });
             XmlIO.RowFromList(DGVEN, new List<string>() { "C70", "76", "Number of login attempts", "", "Default: 3" });
 
@@ -693,7 +693,7 @@ namespace ObdeVik
             XmlIO.RowFromList(DGVEN, new List<string>() { "", "", "Class 76: IPT Secondary", "", "" });
             XmlIO.RowFromList(DGVEN, new List<string>() { "C76", "2", "IP, IP-Address (of IP-T Master)", "", "Default: empty" });
             XmlIO.RowFromList(DGVEN, new List<string>() { "C76", "66", "Port, IP-Address (of IP-T Master)", "", "Default: 26862" });
-            XmlIO.RowFromList(DGVEN, new List<string>() { "C76", "77", "IPT Login Name", "", "Default: empty" });
+            XmlIO.RowFromList(DGVEN, new List<string>() { "C76", "79", "IPT Login Name", "", "Default: empty" });
             XmlIO.RowFromList(DGVEN, new List<string>() { "C76", "113", "IPT Password", "", "Default: PW0" });
 
             DGVEN.Rows.Add();

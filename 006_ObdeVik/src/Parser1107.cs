@@ -194,7 +194,6 @@ namespace ObdeVik
 					if (p2 is bool brk && brk && (commands.Count == 0 || !IsBreak(commands.Last())))
 						commands.Add(Commands1107.CreateBreak());
 					autoAck = p3 is bool ack && ack;
-					stopOnError = false;
 					job = p5 as string;
 					break;
 			}

@@ -299,6 +299,11 @@ public class Sequencer
     }
     public bool IsFirmwareUpdate { get => Main.CurrentUI.GetType() == typeof(UCMultiUpdate); }
     /// <summary>
+    /// The rows are INI test files (UCTableINI): each file holds its own connection, command and
+    /// expected result.
+    /// </summary>
+    public bool IsIniFileRun { get => Main.CurrentUI.GetType() == typeof(UCTableINI); }
+    /// <summary>
     /// When SerialUI.In changes this method may be called and do something with the trace
     /// </summary>
     public void ParseAndEvaluate()
@@ -471,6 +476,8 @@ public class Sequencer
         }
         else
         {
+            // The runtime count ends with the run, so it cannot drop a later link.
+            timerMax.Stop();
             Main.ui.Job = Main.Get(Language.Label.TESTS_DONE);
             Main.ui.Status = "";
             Main.connection.CloseAll();
@@ -585,10 +592,10 @@ public class Sequencer
     {
         // ReadOnly?
         string s1 = ExtDictionary.GetValue(dic, INI.TYPBOX);
-        // A read-back sequence is built only for write types with the row's read flag set.
-        // Otherwise the list keeps what ProcessNextLine left in it, which is cleared there for
-        // each row.
-        if ((s1 == Commands1107.W1 || s1 == Commands1107.W3 || s1 == Commands1107.W5) && ShouldDoRead)
+        // A read-back sequence is built only for write types with the row's read flag set (for INI
+        // files the menu option to read back what was written). Otherwise the list keeps what
+        // ProcessNextLine left in it, which is cleared there for each row.
+        if ((s1 == Commands1107.W1 || s1 == Commands1107.W3 || s1 == Commands1107.W5) && (IsIniFileRun ? Main.ui.MU_TO_AutoR3.Checked : ShouldDoRead))
         {
             lreadcommandos.Clear();
             // Read
@@ -695,6 +702,15 @@ public class Sequencer
         if (currentLineIndex < 0) return;
 
         Main.ui.Job = Main.Get(Language.Label.PROCESSING_LINE_ID) + ExtDataGridView.GetVal(DGV, 0, currentLineIndex) + " ...";
+
+        if (IsIniFileRun)
+        {
+            trace = "";
+            lreadcommandos.Clear();
+            lIni = FileIO.ReadLines(ExtDataGridView.GetVal(DGV, DGV.GetColumnIndexEquals("file"), currentLineIndex));
+            ParseAndExecuteIni(lIni);
+            return;
+        }
 
         // if connectiontype is other than TCOM, TIP, TIP_TUNNEL:
         // return Status nok and invalid connection type message
@@ -838,6 +854,9 @@ public class Sequencer
             list.Add("S96(15)");
             list.Add("S96(12)");
             list.Add("S96(20)");
+            // The answer check looks for the answer to the first register sent, not for the
+            // grid's tag.
+            commandBlock = list[0];
             Main.parser1107.StartSequence(Parser1107.Sequences.READCLASS, list);
         }
         else if (dTable == DBTables.TableRecord)

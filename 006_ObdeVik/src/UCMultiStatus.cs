@@ -96,6 +96,14 @@ namespace ObdeVik
             VisualizeDatabaseTableTo(DGV, true, map);
         }
 
+        /// <summary>
+        /// Reload adds columns for the status values found in the database, as the start does.
+        /// </summary>
+        public override void BReload_Click(object sender, EventArgs e)
+        {
+            ReloadAll();
+        }
+
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Both calls get every content click. The edit column's current index is passed so

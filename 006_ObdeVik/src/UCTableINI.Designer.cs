@@ -37,6 +37,7 @@ namespace ObdeVik
             L_Title = new Label();
             P_Buttons = new Panel();
             B_Reload = new Button();
+            B_Execute = new Button();
             P_Body = new Panel();
             P_Options = new Panel();
             RB_Multi = new RadioButton();
@@ -49,6 +50,11 @@ namespace ObdeVik
             colId = new DataGridViewTextBoxColumn();
             colFile = new DataGridViewTextBoxColumn();
             colRead = new DataGridViewCheckBoxColumn();
+            colStatus = new DataGridViewTextBoxColumn();
+            colWriteERead = new DataGridViewTextBoxColumn();
+            colTrace1 = new DataGridViewTextBoxColumn();
+            colTrace2 = new DataGridViewTextBoxColumn();
+            colRuntime = new DataGridViewTextBoxColumn();
             toolTip1 = new ToolTip(components);
             P_Head.SuspendLayout();
             P_Buttons.SuspendLayout();
@@ -83,9 +89,10 @@ namespace ObdeVik
             // 
             P_Buttons.BackColor = Color.Transparent;
             P_Buttons.Controls.Add(B_Reload);
+            P_Buttons.Controls.Add(B_Execute);
             P_Buttons.Dock = DockStyle.Right;
             P_Buttons.Name = "P_Buttons";
-            P_Buttons.Size = new Size(42, 42);
+            P_Buttons.Size = new Size(162, 42);
             // 
             // B_Reload
             // 
@@ -95,6 +102,17 @@ namespace ObdeVik
             B_Reload.Dock = DockStyle.Right;
             B_Reload.Name = "B_Reload";
             B_Reload.Size = new Size(42, 42);
+            // 
+            // B_Execute
+            // 
+            B_Execute.AccessibleName = "A U S F Ü H R E N|E X E C U T E";
+            B_Execute.BackColor = Color.White;
+            B_Execute.BackgroundImage = Properties.Resources.ButtonVerlauf;
+            B_Execute.Font = new Font("Segoe UI Semibold", 9F, FontStyle.Bold | FontStyle.Italic);
+            B_Execute.Text = "A U S F Ü H R E N";
+            B_Execute.Dock = DockStyle.Right;
+            B_Execute.Name = "B_Execute";
+            B_Execute.Size = new Size(120, 42);
             // 
             // P_Body
             // 
@@ -183,11 +201,12 @@ namespace ObdeVik
             DGV.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
             DGV.BackgroundColor = SystemColors.ControlDarkDark;
             DGV.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            DGV.Columns.AddRange(new DataGridViewColumn[] { colId, colFile, colRead });
+            DGV.Columns.AddRange(new DataGridViewColumn[] { colId, colFile, colRead, colStatus, colWriteERead, colTrace1, colTrace2, colRuntime });
             DGV.Dock = DockStyle.Fill;
             DGV.Name = "DGV";
             DGV.RowHeadersWidth = 30;
             DGV.Tag = "INI";
+            DGV.CellContentClick += new DataGridViewCellEventHandler(DGV_CellContentClick);
             // 
             // colId
             // 
@@ -209,6 +228,46 @@ namespace ObdeVik
             colRead.Name = "colRead";
             colRead.ToolTipText = "read";
             colRead.Width = 40;
+            // 
+            // colStatus
+            // 
+            colStatus.HeaderText = "status";
+            colStatus.Name = "colStatus";
+            colStatus.ReadOnly = true;
+            colStatus.ToolTipText = "status";
+            colStatus.Width = 200;
+            // 
+            // colWriteERead
+            // 
+            colWriteERead.HeaderText = "write=read";
+            colWriteERead.Name = "colWriteERead";
+            colWriteERead.ReadOnly = true;
+            colWriteERead.ToolTipText = "write=read";
+            colWriteERead.Width = 45;
+            // 
+            // colTrace1
+            // 
+            colTrace1.HeaderText = "trace1";
+            colTrace1.Name = "colTrace1";
+            colTrace1.ReadOnly = true;
+            colTrace1.ToolTipText = "trace1";
+            colTrace1.Width = 45;
+            // 
+            // colTrace2
+            // 
+            colTrace2.HeaderText = "trace2";
+            colTrace2.Name = "colTrace2";
+            colTrace2.ReadOnly = true;
+            colTrace2.ToolTipText = "trace2";
+            colTrace2.Width = 45;
+            // 
+            // colRuntime
+            // 
+            colRuntime.HeaderText = "Runtime";
+            colRuntime.Name = "colRuntime";
+            colRuntime.ReadOnly = true;
+            colRuntime.ToolTipText = "Runtime";
+            colRuntime.Width = 48;
             // 
             // UCTableINI
             // 
@@ -235,6 +294,7 @@ namespace ObdeVik
         private Label L_Title;
         private Panel P_Buttons;
         public Button B_Reload;
+        public Button B_Execute;
         private Panel P_Body;
         private Panel P_Options;
         private RadioButton RB_Multi;
@@ -247,6 +307,11 @@ namespace ObdeVik
         private DataGridViewTextBoxColumn colId;
         private DataGridViewTextBoxColumn colFile;
         private DataGridViewCheckBoxColumn colRead;
+        private DataGridViewTextBoxColumn colStatus;
+        private DataGridViewTextBoxColumn colWriteERead;
+        private DataGridViewTextBoxColumn colTrace1;
+        private DataGridViewTextBoxColumn colTrace2;
+        private DataGridViewTextBoxColumn colRuntime;
         private ToolTip toolTip1;
     }
 }

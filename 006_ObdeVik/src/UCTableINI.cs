@@ -6,8 +6,9 @@ namespace ObdeVik
 {
     /// <summary>
     /// The INI test files of a run: every *.ini in TB_FolderMulti, or only TB_FilePathSingle. The
-    /// grid lists them, ticked to run. FMain puts both paths back at start, Setting.DeInit stores
-    /// them.
+    /// grid lists them, ticked to run; Execute hands the ticked files one by one to the Sequencer,
+    /// which connects as the file says, sends its command and compares the expected result. FMain
+    /// puts both paths back at start, Setting.DeInit stores them.
     /// </summary>
     public partial class UCTableINI : UIview
     {
@@ -22,6 +23,17 @@ namespace ObdeVik
         {
             MultiSequencer.SetColumnHeaders(DGV);
             return toolTip1;
+        }
+
+        public override void RequestEnd(string input = "")
+        {
+            // Any input counts as completion of the running multi-sequence command.
+            MultiSequencer.CommandDone = true;
+        }
+
+        private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            MultiSequencer.ShowIfTrace(DGV, e);
         }
 
         /// <summary>
