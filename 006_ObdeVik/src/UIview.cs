@@ -388,7 +388,7 @@ namespace ObdeVik
                     // id.
                     dic.Remove(Setting.TID);
                     this.ClassDictionaryToDataGridView(dic, true, false);
-                    var viewDic = ExtDataGridView.ToTwoColumnsDictionary(ldgv.First());
+                    var viewDic = ExtDataGridView.ToTwoColumnsDictionary(ldgv.FirstOrDefault());
                     // Values edited in the grid overwrite the values read from the controls.
                     ExtDictionary.Merge(dic, viewDic); // update from view to dic
 

@@ -288,18 +288,17 @@ namespace ObdeVik.Tests
 		{
 			FileIO.DIR_START = dir;
 			FMain f = TestStore.Start();
-			f.LoadUC(typeof(UITable82));
-			var port1 = (NumericUpDown)ByTag(TestStore.Find<Control>(Main.CurrentUI, "P_Class82Values"), "1");
-			port1.Value = 26999;
-			Answer(SaveAs(Path.Combine(dir, "c82.csv")));
+			f.LoadUC(typeof(UITableIP));
+			var address = TestStore.Find<TextBox>(Main.CurrentUI, "TB_IPAddr");
+			address.Text = "127.0.0.9";
+			Answer(SaveAs(Path.Combine(dir, "ip.csv")));
 			f.MU_KonfigSpeichern.PerformClick();
-			port1.Value = 1;
+			address.Text = "127.0.0.5";
 
-			f.LoadUC(typeof(UITable6061));
-			Answer(Choose("c82.csv"), (g => g.Controls.OfType<TextBox>().Any(t => t.Text.Contains("C82;")), g => g.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick()));
+			Answer(Choose("ip.csv"), (g => g.Controls.OfType<TextBox>().Any(t => t.Text.Contains("parameter;")), g => g.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick()));
 			f.MU_KonfigLaden.PerformClick();
-			Assert.Equal(typeof(UITable82), Main.CurrentUI.GetType());
-			Assert.Equal(26999, port1.Value);
+			Assert.Equal(typeof(UITableIP), Main.CurrentUI.GetType());
+			Assert.Equal("127.0.0.9", address.Text);
 			f.Close();
 		}
 
