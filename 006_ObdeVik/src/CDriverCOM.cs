@@ -25,10 +25,6 @@ namespace ObdeVik
 		public CDriverCOM()
 		{
 		}
-		~CDriverCOM()
-		{
-			StopDriver();
-		}
 		// end
 
 

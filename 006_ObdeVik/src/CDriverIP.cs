@@ -33,10 +33,6 @@ namespace ObdeVik
 			// Checks the link every 10 s and stops checking once disconnected.
 			timerAlive.Interval = 10000;
 		}
-		~CDriverIP()
-		{
-			StopDriver();
-		}
 		private void TimerAlive_Tick(object sender, EventArgs e)
 		{
 			timerAlive.Stop();

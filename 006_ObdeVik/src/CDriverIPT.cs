@@ -20,10 +20,6 @@ namespace ObdeVik
 		public CDriverIPT()
 		{
 		}
-		~CDriverIPT()
-		{
-			StopDriver();
-		}
 		// end
 
 		// send one byte block
