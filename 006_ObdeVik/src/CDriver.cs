@@ -319,8 +319,10 @@ namespace ObdeVik
 
 			Cursor.Current = Cursors.WaitCursor;
 			// StartDriver runs before the credentials are stored, so a synchronous start cannot
-			// see the new DeviceID or passwords.
-			IsConnected = StartDriver();
+			// see the new DeviceID or passwords. Only a synchronous start (COM) is reported here: the
+			// asynchronous ones (IP, IPT) may already have posted their connect, which a false would undo.
+			if (StartDriver())
+				IsConnected = true;
 			DeviceID = deviceId;
 			Password = pass;
 			PasswordLeitstelle = passOptional;
