@@ -307,7 +307,8 @@ namespace ObdeVik
 					"26863" + PAIRSEP +  "primipaddr" + VALUESEP +  "0.0.0.1" + PAIRSEP +
 					"antwortdelay" + VALUESEP +  "60" + PAIRSEP +  "password" + VALUESEP +
 					"00000000" + PAIRSEP +  "deviceid" + VALUESEP +  "99999999" + PAIRSEP +
-					"iptlpass" + VALUESEP +  "PW0" + PAIRSEP }
+					"iptlpass" + VALUESEP +  "PW0" + PAIRSEP +  "timeoutread" + VALUESEP +
+					"200" + PAIRSEP +  "timeout" + VALUESEP +  "3000" + PAIRSEP }
 				};
 			}
 		}
