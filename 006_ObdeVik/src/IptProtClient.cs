@@ -287,7 +287,7 @@ namespace ObdeVik
 
         private void Dev_OnIptDeviceIdentifierRequest(TscDevice device, byte seq)
         {
-            TscDeviceMsg_IptDeviceIdentifierResponse devMsg = new TscDeviceMsg_IptDeviceIdentifierResponse();
+            TscDeviceMsg_IptDeviceIdentifierResponse devMsg = new TscDeviceMsg_IptDeviceIdentifierResponse(seq);
             devMsg.deviceID = deviceID;
             device.SendMsg(devMsg);
         }
