@@ -103,7 +103,11 @@ namespace ObdeVik
 		public override void TrySecondConnection()
 		{
 			if (secondConnectionTried)
+			{
+				// No server is left: the countdown stops, so the failure message stays shown.
+				StopConnectionTimer();
 				return;
+			}
 			secondConnectionTried = true;
 			try
 			{
