@@ -1655,7 +1655,7 @@ namespace ObdeVik
 			{
 				Validator.CheckValue(con, (byte)' ', (byte)'~');
 			}
-			else if (tag == "primaddr" || tag == "secaddr")
+			else if (tag == "primipaddr" || tag == "secipaddr")
 			{
 				Validator.CheckValue(con, Validator.IPV4);
 				Validator.FormatIPAdress((TextBox)con, false);
