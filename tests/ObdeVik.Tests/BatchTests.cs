@@ -218,6 +218,12 @@ namespace ObdeVik.Tests
 			// read back after the write: the written class is what the device holds now
 			Assert.Contains("<SOH>R3<STX>C7800000000()", g.GetVal(HelperDGV.ColIdxTrace2(g), 2));
 			Assert.Equal("JA", g.GetVal(HelperDGV.ColIdxWriteERead(g), 2));
+
+			// a single file instead of the folder
+			ini.TB_FilePathSingle.Text = dir;
+			Answer(Choose("b.ini"));
+			TestStore.Find<Button>(ini, "B_FileSingle").PerformClick();
+			Assert.Equal(new[] { Path.Combine(dir, "b.ini") }, g.Rows.Cast<DataGridViewRow>().Select(r => g.GetVal(1, r.Index).Replace('\\', '/')));
 			f.Close();
 		}
 
