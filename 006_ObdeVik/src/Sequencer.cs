@@ -294,7 +294,8 @@ public class Sequencer
             Main.connection.CloseAll();
             ParseAndEvaluate();
         }
-        else timerMax.Start();
+        // The DoEvents above may have finished the run; then the count ends here.
+        else if (currentLineIndex >= 0) timerMax.Start();
 
     }
     public bool IsFirmwareUpdate { get => Main.CurrentUI.GetType() == typeof(UCMultiUpdate); }
