@@ -87,18 +87,27 @@ namespace ObdeVik.Tests
 			return f;
 		}
 
-		// The file dialogs are modal: a timer answers each one in turn as it shows.
+		// The file dialogs are modal: a timer answers each one in turn as it shows (and after 30 s
+		// closes what is still open, so that a dialog that is not met, or an error box, fails the test
+		// instead of blocking the run).
 		static void Answer(params (Func<Form, bool> match, Action<Form> act)[] steps)
 		{
 			var q = new Queue<(Func<Form, bool> match, Action<Form> act)>(steps);
 			var done = new HashSet<Form>();
 			var t = new Timer { Interval = 200 };
+			var end = DateTime.Now.AddSeconds(30);
 			t.Tick += (s, e) =>
 			{
-				var form = Application.OpenForms.Cast<Form>().LastOrDefault(g => g.Visible && !done.Contains(g) && q.Peek().match(g));
+				var others = Application.OpenForms.Cast<Form>().Where(g => !(g is FMain)).ToList();
+				if (DateTime.Now > end || (q.Count == 0 && others.Count == 0))
+				{
+					t.Stop();
+					others.ForEach(g => g.Close());
+					return;
+				}
+				var form = q.Count == 0 ? null : others.LastOrDefault(g => g.Visible && !done.Contains(g) && q.Peek().match(g));
 				if (form == null) return;
 				var step = q.Dequeue();
-				if (q.Count == 0) t.Stop();
 				done.Add(form);
 				form.BeginInvoke(step.act, form);
 			};
