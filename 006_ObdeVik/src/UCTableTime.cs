@@ -521,13 +521,15 @@ namespace ObdeVik
         private void UpdateDTBoxes(DateTime dt)
         {
             // Applies the offset in whole seconds (the control's range is -100 to 100, default 5).
-            // The date box is filled from the first Time1107 and the time box from the second.
+            // The date box is filled from the first Time1107 and the time box from the second;
+            // DTNTicks keeps the shown time for the read-back check in FinishExecution.
             dt = dt.AddSeconds((int)NUDOffset.Value);
             Time1107 tMin = new Time1107(dt, 7, false);
             Time1107 tMax = new Time1107(dt, 7, true);
 
             TB_Date.Text = tMin.Value;
             TB_Time.Text = tMax.Value;
+            DTNTicks = tMax.DTValue.Ticks;
 
             Application.DoEvents();
         }
@@ -535,11 +537,11 @@ namespace ObdeVik
         /// <summary>
 		/// Initiert die Kommunikation.
 		/// </summary>
-		private void B_Execute_Click(object sender, EventArgs e)
+		protected override void BExecute_Click(object sender, EventArgs e)
         {
             // If the list is empty but a path is set, the file is reloaded before the run.
             if (RTB.Text.IsNullOrEmpty() && !TB_FilePath.Text.IsNullOrEmpty())
-                B_Reload_Click(null, null);
+                BReload_Click(null, null);
 
             // Clears every value of the previous run so an aborted run cannot carry old data into
             // the new row.
@@ -577,7 +579,7 @@ namespace ObdeVik
             if (!filepath.IsNullOrEmpty())
                 LoadFile(filepath);
         }
-        private void B_Reload_Click(object sender, EventArgs e)
+        public override void BReload_Click(object sender, EventArgs e)
         {
             LoadFile(TB_FilePath.Text);
         }
@@ -824,7 +826,6 @@ namespace ObdeVik
             this.B_Execute.Tag = "";
             this.B_Execute.Text = "A U S F Ü H R E N";
             this.B_Execute.UseVisualStyleBackColor = false;
-            this.B_Execute.Click += new System.EventHandler(this.B_Execute_Click);
             // 
             // L_Title
             // 
@@ -1313,7 +1314,6 @@ namespace ObdeVik
             this.B_Reload.Text = "É";
             this.toolTip1.SetToolTip(this.B_Reload, "Datei aus angegebenen Pfad laden");
             this.B_Reload.UseVisualStyleBackColor = false;
-            this.B_Reload.Click += new System.EventHandler(this.B_Reload_Click);
             // 
             // B_LoadFile
             // 

@@ -248,7 +248,7 @@ namespace ObdeVik
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void BExecute_Click(object sender, EventArgs e)
+        protected virtual void BExecute_Click(object sender, EventArgs e)
         {
             var d = this.GetFirstVisible<DataGridView>();
             sequencer.Start(d);
