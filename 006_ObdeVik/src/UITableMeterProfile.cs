@@ -91,6 +91,7 @@ namespace ObdeVik
       // InputData is filled by the base call through the control map, so it can only be decoded
       // after that call.
       string input = InputData.Text.Base64ToString(System.Text.Encoding.UTF8);
+      Clear();
       Visualize(input);
     }
     public void Clear()
@@ -214,6 +215,9 @@ namespace ObdeVik
             .GetValue(name);
           row.SetField(name, value);
         }
+        // Mono's grid does not follow a column added to the bound table.
+        if (!DGV.Columns.Contains(name))
+          DGV.Columns.Add(new DataGridViewTextBoxColumn { Name = name, HeaderText = name, DataPropertyName = name });
       }
       else
       {
