@@ -20,10 +20,6 @@ namespace ObdeVik
 		public CDriverIPT()
 		{
 		}
-		~CDriverIPT()
-		{
-			StopDriver();
-		}
 		// end
 
 		// send one byte block
@@ -103,7 +99,11 @@ namespace ObdeVik
 		public override void TrySecondConnection()
 		{
 			if (secondConnectionTried)
+			{
+				// No server is left: the countdown stops, so the failure message stays shown.
+				StopConnectionTimer();
 				return;
+			}
 			secondConnectionTried = true;
 			try
 			{
