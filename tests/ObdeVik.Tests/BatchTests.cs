@@ -115,15 +115,17 @@ namespace ObdeVik.Tests
 		}
 
 		// Mono's SaveFileDialog shows as a form with a file name box and a Save button.
-		static (Func<Form, bool>, Action<Form>) SaveAs(string path) => (f => f.GetType().Name == "DialogForm", f =>
+		static (Func<Form, bool>, Action<Form>) SaveAs(string path) => (f => f.GetType().Name == "DialogForm" && f.Controls.OfType<Button>().Any(b => b.Text == "Save"), f =>
 		{
 			f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
 			f.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
 		});
 
-		static (Func<Form, bool>, Action<Form>) Choose(string file) => (f => f is FOpen, f =>
+		static ListViewItem Listed(Form f, string file) => TestStore.Find<ListView>(f, "LV").Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == file);
+
+		static (Func<Form, bool>, Action<Form>) Choose(string file) => (f => f is FOpen && Listed(f, file) != null, f =>
 		{
-			TestStore.Find<ListView>(f, "LV").Items.Cast<ListViewItem>().First(i => i.Text == file).Selected = true;
+			Listed(f, file).Selected = true;
 			TestStore.Find<Button>(f, "B_OpenFile").PerformClick();
 		});
 
