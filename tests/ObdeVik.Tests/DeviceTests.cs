@@ -229,14 +229,15 @@ namespace ObdeVik.Tests
 			int port = FreePort();
 			StandIn("--tcp 127.0.0.1:" + port);
 			ConnectIp(port, "wrong", "PW1");
-			Assert.Equal(Main.Get(Language.Label.LOGIN_FAILED), f.Status);
+			// the status text comes through BeginInvoke after the sequence has ended
+			Assert.True(Pump(() => f.Status == Main.Get(Language.Label.LOGIN_FAILED), 10000), f.Status);
 
 			Main.connection.CloseAll();
 			Pump(() => !Main.connection.Driver.IsConnected);
 			ConnectIp(port, "wrong");
 			Run(View<UITable82>(f), "B_Read_Click");
 			Assert.Contains("<NAK>", P.In);
-			Assert.Equal(Main.Get(Language.Label.ERROR_INRESPONSE), f.Status);
+			Assert.True(Pump(() => f.Status == Main.Get(Language.Label.ERROR_INRESPONSE), 10000), f.Status);
 		}
 
 		[Fact]
