@@ -262,7 +262,7 @@ namespace ObdeVik.Tests
 			f.Close();
 		}
 
-		[Fact(Skip = "its file dialogs are answered by a timer and missed under load: see the closing note")]
+		[Fact]
 		public void GridGoesOutToCsvAndComesBackIn()
 		{
 			FileIO.DIR_START = dir;
@@ -319,7 +319,7 @@ namespace ObdeVik.Tests
 			f.Close();
 		}
 
-		[Fact(Skip = "its file dialogs are answered by a timer and missed under load: see the closing note")]
+		[Fact]
 		public void ExportWritesTheParametersToAWorkbookAndToCsv()
 		{
 			FileIO.DIR_START = dir;
