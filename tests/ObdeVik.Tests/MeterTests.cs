@@ -43,9 +43,6 @@ namespace ObdeVik.Tests
 		// Starts the program on a new store, connects over IP and shows the view.
 		static FMain Connect(int port, Type view)
 		{
-			// drivers of earlier tests, finalized later, would report "disconnected" to this one
-			GC.Collect();
-			GC.WaitForPendingFinalizers();
 			TestStore.NewStore();
 			FMain f = TestStore.Start();
 			f.LoadUC(typeof(UITableIP));
@@ -72,13 +69,15 @@ namespace ObdeVik.Tests
 		}
 
 		// The view's clock display restarts itself while the view is shown: it is let stop before
-		// the window closes.
+		// the window closes. The supply window, kept in a static, goes with this program window.
 		static void Close(FMain f)
 		{
 			if (f == null) return;
 			f.LoadUC(typeof(UITableIP));
 			Until(() => false, 1);
 			f.Close();
+			Main.pps?.Dispose();
+			Main.pps = null;
 		}
 
 		static string[] Run(UCTableTime tt, DataGridView dgv)
