@@ -49,6 +49,7 @@ namespace ObdeVik
 			TV_Views.ExpandAll();
 			TV_Views.AfterSelect += (s, e) => { if (e.Node.Name != "") LoadUC(P_Selectedview.Panel1.Controls.OfType<UIview>().First(v => v.GetType().Name == e.Node.Name).GetType()); };
 
+			MU_TO_UseMasterPass.CheckedChanged += (s, e) => Main.ListOfUITables.OfType<UCTableTime>().First().UpdateViewForMasterPass(MU_TO_UseMasterPass.Checked);
 			RestoreSettings();
 			Main.lang.ChangeLanguage(Main.lang.CurrentLanguage);
 

@@ -248,7 +248,8 @@ namespace ObdeVik
 			CDriver d = Driver;
 			if (d != null)
 			{
-				d.timerRead.Stop();
+				// also ends the connection countdown, which would clear the status written below
+				d.StopTimer();
 				// after the session the device listens at the start speed again
 				if (d.ConnectionType == ConnectionType.COM && d.IsConnected && d.Baudrate != d.Startbaudrate)
 					d.Baudrate = d.Startbaudrate;

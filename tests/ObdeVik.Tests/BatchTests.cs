@@ -114,8 +114,9 @@ namespace ObdeVik.Tests
 			t.Start();
 		}
 
-		// Mono's SaveFileDialog shows as a form with a file name box and a Save button.
-		static (Func<Form, bool>, Action<Form>) SaveAs(string path) => (f => f.GetType().Name == "DialogForm" && f.Controls.OfType<Button>().Any(b => b.Text == "Save"), f =>
+		// Mono's SaveFileDialog shows as a form with a file name box and a Save button. PerformClick
+		// does nothing while CanSelect is false, so a step waits for it.
+		static (Func<Form, bool>, Action<Form>) SaveAs(string path) => (f => f.GetType().Name == "DialogForm" && f.Controls.OfType<Button>().Any(b => b.Text == "Save" && b.CanSelect), f =>
 		{
 			f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
 			f.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
@@ -123,13 +124,13 @@ namespace ObdeVik.Tests
 
 		static ListViewItem Listed(Form f, string file) => TestStore.Find<ListView>(f, "LV").Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == file);
 
-		static (Func<Form, bool>, Action<Form>) Choose(string file) => (f => f is FOpen && Listed(f, file) != null, f =>
+		static (Func<Form, bool>, Action<Form>) Choose(string file) => (f => f is FOpen && Listed(f, file) != null && TestStore.Find<Button>(f, "B_OpenFile").CanSelect, f =>
 		{
 			Listed(f, file).Selected = true;
 			TestStore.Find<Button>(f, "B_OpenFile").PerformClick();
 		});
 
-		static (Func<Form, bool>, Action<Form>) Viewer(string button) => (f => f is FKonfigViewer, f => TestStore.Find<Button>(f, button).PerformClick());
+		static (Func<Form, bool>, Action<Form>) Viewer(string button) => (f => f is FKonfigViewer && TestStore.Find<Button>(f, button).CanSelect, f => TestStore.Find<Button>(f, button).PerformClick());
 
 		[Fact]
 		public void BatchReadsEachConfigAndAWrongPasswordFailsOnlyItsRow()
@@ -319,7 +320,7 @@ namespace ObdeVik.Tests
 			f.Close();
 		}
 
-		[Fact(Skip = "its file dialogs are answered by a timer and missed under load: see the closing note")]
+		[Fact]
 		public void ExportWritesTheParametersToAWorkbookAndToCsv()
 		{
 			FileIO.DIR_START = dir;

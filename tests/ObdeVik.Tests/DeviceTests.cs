@@ -223,7 +223,7 @@ namespace ObdeVik.Tests
 			Assert.Matches(@"<SOH>W1<STX>S92\(\)<ETX>(<\w+>|.)<ACK>", P.In);
 		}
 
-		[Fact(Skip = "passes alone, misses the status text under load: see the closing note")]
+		[Fact]
 		public void WrongPasswordsEndInTheProgramsErrorTexts()
 		{
 			int port = FreePort();

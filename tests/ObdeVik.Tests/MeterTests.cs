@@ -56,11 +56,13 @@ namespace ObdeVik.Tests
 			return f;
 		}
 
-		// The password list is loaded from its path, the power supply is left out (menu), and the
-		// click on Execute enters the view first, as a mouse click does.
+		// The password list is shown instead of the master password and loaded from its path, the
+		// power supply is left out (menu), and the click on Execute enters the view first, as a
+		// mouse click does.
 		static UCTableTime TimeView(FMain f, string csv)
 		{
 			var tt = (UCTableTime)Main.CurrentUI;
+			if (f.MU_TO_UseMasterPass.Checked) f.MU_TO_UseMasterPass.PerformClick();
 			TestStore.Find<TextBox>(tt, "TB_FilePath").Text = csv;
 			TestStore.Find<Button>(tt, "B_Reload").PerformClick();
 			if (f.MU_TO_UsePPS.Checked) f.MU_TO_UsePPS.PerformClick();
@@ -147,6 +149,10 @@ namespace ObdeVik.Tests
 				TestStore.Find<Button>(tt, "B_Reload").PerformClick();
 				Assert.Equal(1, dgv.Rows.Count);
 				Assert.Contains("33333333;pw333333", TestStore.Find<RichTextBox>(tt, "RTB").Text);
+
+				// with the master password the list is not needed: its panels are hidden
+				f.MU_TO_UseMasterPass.PerformClick();
+				Assert.False(TestStore.Find<Panel>(tt, "P_FileView").Visible);
 			}
 			finally
 			{
