@@ -447,14 +447,11 @@ namespace ObdeVik
 		/// </summary>
 		public static Dictionary<string, string> ParseStandardParameter(string parameter, bool firstWins)
 		{
-			Dictionary<string, string> dic = new Dictionary<string, string>();
-			if (string.IsNullOrEmpty(parameter)) return dic;
-			foreach (string pair in parameter.Split('\u0002'))
-			{
-				string[] kv = pair.Split('\u0003');
-				if (kv.Length != 2) continue;
-				if (!firstWins || !dic.ContainsKey(kv[0])) dic[kv[0]] = kv[1];
-			}
+			Dictionary<string, string> dic = parameter.AsParameterDic();
+			if (firstWins || string.IsNullOrEmpty(parameter)) return dic;
+			// the later of equal keys overwrite the first
+			foreach (string[] kv in parameter.Split('\u0002').Select(pair => pair.Split('\u0003')).Where(kv => kv.Length == 2))
+				dic[kv[0]] = kv[1];
 			return dic;
 		}
 
