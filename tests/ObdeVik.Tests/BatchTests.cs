@@ -26,6 +26,7 @@ namespace ObdeVik.Tests
 		public void Dispose()
 		{
 			if (standIn != null && !standIn.HasExited) standIn.Kill();
+			answering?.Stop();
 		}
 
 		void StartStandIn()
@@ -89,12 +90,16 @@ namespace ObdeVik.Tests
 
 		// The file dialogs are modal: a timer answers each one in turn as it shows (and after 30 s
 		// closes what is still open, so that a dialog that is not met, or an error box, fails the test
-		// instead of blocking the run).
+		// instead of blocking the run). Only the newest timer answers: an older one, kept running by a
+		// window left open, would close the next dialogs when its 30 s are up.
+		static Timer answering;
+
 		static void Answer(params (Func<Form, bool> match, Action<Form> act)[] steps)
 		{
 			var q = new Queue<(Func<Form, bool> match, Action<Form> act)>(steps);
 			var done = new HashSet<Form>();
-			var t = new Timer { Interval = 200 };
+			answering?.Stop();
+			var t = answering = new Timer { Interval = 200 };
 			var end = DateTime.Now.AddSeconds(30);
 			t.Tick += (s, e) =>
 			{
