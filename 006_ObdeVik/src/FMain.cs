@@ -51,10 +51,20 @@ namespace ObdeVik
 
 			MU_TO_UseMasterPass.CheckedChanged += (s, e) => Main.ListOfUITables.OfType<UCTableTime>().First().UpdateViewForMasterPass(MU_TO_UseMasterPass.Checked);
 			RestoreSettings();
+			Setting.OnDatabaseSelected(Setting.DatabaseName);
+			Setting.OnProfileSelectedProgrammatically(Main.config.Get(Setting.LAST_PROFILE));
+			LoadUC((ConnectionType)Main.config.Get(Setting.NUM_LAST_CONNECTIONTYPE).AsInt() == ConnectionType.IP ? typeof(UITableIP) : typeof(UITableCom));
 			Main.lang.ChangeLanguage(Main.lang.CurrentLanguage);
 
 			MU_Datenbank.Click += (s, e) => new FDatenbank().ShowDialog(this);
-			MU_Einstellungen.Click += (s, e) => Main.config.ShowDialog(this);
+			// The window shows the program's current values; what OK stores is put into effect as at start.
+			MU_Einstellungen.Click += (s, e) =>
+			{
+				Setting.StoreSettings();
+				if (Main.config.ShowDialog(this) != DialogResult.OK) return;
+				RestoreSettings();
+				Main.lang.ChangeLanguage((Language.CountryCode)Main.config.Get(Setting.NUM_LANGUAGE).AsInt());
+			};
 			MU_KonfigLaden.Click += (s, e) => Main.CurrentUI.LoadFromFile();
 			MU_KonfigSpeichern.Click += (s, e) => Main.CurrentUI.SaveToFile();
 			MU_Beenden.Click += (s, e) => Close();
@@ -102,7 +112,7 @@ namespace ObdeVik
 			Main.parser1107.SerialUI.BringToFront();
 		}
 
-		/// <summary>Puts back what Setting.DeInit stored when the program last closed.</summary>
+		/// <summary>Puts back what Setting.StoreSettings stored (at the last close, or OK in the settings window).</summary>
 		private void RestoreSettings()
 		{
 			FKonfig c = Main.config;
@@ -128,10 +138,6 @@ namespace ObdeVik
 			Main.Autoconfig = c.Get(Setting.AUTOCONFIG).AsBool();
 			Main.Autosave = c.Get(Setting.AUTOSAVE).AsBool();
 			TB_PostDelay.Text = c.Get(Setting.POSTDELAY);
-
-			Setting.OnDatabaseSelected(Setting.DatabaseName);
-			Setting.OnProfileSelectedProgrammatically(c.Get(Setting.LAST_PROFILE));
-			LoadUC((ConnectionType)c.Get(Setting.NUM_LAST_CONNECTIONTYPE).AsInt() == ConnectionType.IP ? typeof(UITableIP) : typeof(UITableCom));
 		}
 
 		/// <summary>The job line at the bottom.</summary>

@@ -79,10 +79,15 @@ namespace ObdeVik
 				string.Join(", ", columnNames.Select(c => "\"" + c + "\"" + (c == Setting.TID ? " INTEGER PRIMARY KEY" : " TEXT"))) + ")");
 		}
 
-		/// <summary>Adds the row with this id unless the table already holds one.</summary>
+		/// <summary>
+		/// Adds the default row unless the table already holds one with this id or, after a save has
+		/// renumbered the rows, with its name (column 1). Without default values no row is added.
+		/// </summary>
 		public void AddDefaultRow(int table, string[] values, int id)
 		{
-			if (Query("SELECT 1 FROM \"" + tables[table] + "\" WHERE \"" + Setting.TID + "\" = @p0", new[] { id.ToString() }).Rows.Count == 0)
+			if (values.All(v => v.IsNullOrEmpty())) return;
+			if (Query("SELECT 1 FROM \"" + tables[table] + "\" WHERE \"" + Setting.TID + "\" = @p0", new[] { id.ToString() }).Rows.Count == 0
+				&& !HasTableRowWithValue(table, 1, values[1]))
 				AddTableRow(table, values);
 		}
 

@@ -503,6 +503,15 @@ namespace ObdeVik
 		}
 		public static void DeInit()
 		{
+			StoreSettings();
+
+			CurrentDatabase?.Close();
+			databases?.Clear();
+
+			((Form)Main.config).Close();
+		}
+		public static void StoreSettings()
+		{
 			Main.config.Set(LAST_PROFILE, Main.ui.CBProfile.Text);
 			Main.config.Set(LAST_DATABASE, DatabaseName);
 			Main.config.Set(NUM_LANGUAGE, ((int)Main.lang.CurrentLanguage).ToString());
@@ -537,11 +546,6 @@ namespace ObdeVik
 
 			Main.config.Set(AUTOSAVE, Main.Autosave.ToString().ToLower());
 			Main.config.Set(POSTDELAY, Main.ui.TB_PostDelay.Text);
-
-			CurrentDatabase?.Close();
-			databases?.Clear();
-
-			((Form)Main.config).Close();
 		}
 		#endregion
 
