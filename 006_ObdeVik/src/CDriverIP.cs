@@ -142,14 +142,16 @@ namespace ObdeVik
 			CDriverIP driver = (CDriverIP)ar.AsyncState;
 			if (driver == null || driver.client == null)
 				return;
-			int bytesRead;
+			int bytesRead = 0;
 			try
 			{
 				bytesRead = driver.client.EndReceive(ar);
 			}
-			catch
+			catch { }
+			if (bytesRead == 0)
 			{
-				// A failed EndReceive, such as a closed socket, tears the link down.
+				// A failed EndReceive, such as a closed socket, or a read of 0 bytes (the peer closed)
+				// tears the link down.
 				driver.StopDriver();
 				OnConnectChanged(false);
 				return;

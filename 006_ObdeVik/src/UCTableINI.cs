@@ -49,7 +49,7 @@ namespace ObdeVik
             DGV.Rows.Clear();
             IEnumerable<string> files = RB_Single.Checked ? new[] { TB_FilePathSingle.Text } : FileIO.GetDirFileList(TB_FolderMulti.Text, "*.ini", false);
             foreach (string f in files)
-                if (!f.IsNullOrEmpty()) DGV.Rows.Add((DGV.Rows.Count + 1).ToString(), f, true);
+                if (FileIO.Exists(f)) DGV.Rows.Add((DGV.Rows.Count + 1).ToString(), f, true);
         }
 
         // Choosing a path sets its text box and its radio button; both changes list the files again.

@@ -203,7 +203,7 @@ namespace ObdeVik
 
             if (iCurrentStep == 2)
             {
-                EvaluateWriteProcess(input);
+                if (!EvaluateWriteProcess(input)) return;
                 if (CHB_ReadTime.Checked)
                     StartReadProcess();
                 else iCurrentStep++;
@@ -247,7 +247,7 @@ namespace ObdeVik
 
             if (iCurrentStep == 3)
             {
-                EvaluateWriteProcess(input);
+                if (!EvaluateWriteProcess(input)) return;
 
                 Main.pps.SpannungAus();
                 PppsFeed.BackColor = Color.DimGray;
@@ -306,7 +306,8 @@ namespace ObdeVik
                 FinishExecution();
             }
         }
-        private void EvaluateWriteProcess(string input)
+        /// <summary>False when the write failed and the run has ended here.</summary>
+        private bool EvaluateWriteProcess(string input)
         {
             if (CHB_WriteTime.Checked)
             {
@@ -319,8 +320,10 @@ namespace ObdeVik
                 else
                 {
                     FinishExecution();
+                    return false;
                 }
             }
+            return true;
         }
         private void EvaluateReadProcess(string input)
         {

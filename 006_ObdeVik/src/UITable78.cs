@@ -858,7 +858,7 @@ namespace ObdeVik
             this.tb10.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.tb10.Location = new System.Drawing.Point(162, 366);
             this.tb10.Margin = new System.Windows.Forms.Padding(0, 6, 9, 0);
-            this.tb10.MaxLength = 20;
+            this.tb10.MaxLength = 40;
             this.tb10.Name = "tb10";
             this.tb10.Size = new System.Drawing.Size(171, 21);
             this.tb10.TabIndex = 46;

@@ -241,6 +241,12 @@ namespace ObdeVik.Tests
 			Answer(Choose("b.ini"));
 			TestStore.Find<Button>(ini, "B_FileSingle").PerformClick();
 			Assert.Equal(new[] { Path.Combine(dir, "b.ini") }, g.Rows.Cast<DataGridViewRow>().Select(r => g.GetVal(1, r.Index).Replace('\\', '/')));
+			// a typed path that names no file lists nothing, and the run ends
+			ini.TB_FilePathSingle.Text = Path.Combine(dir, "none.ini");
+			Assert.Equal(0, g.Rows.Count);
+			f.Job = "";
+			ini.B_Execute.PerformClick();
+			Assert.True(RunDone(f), f.Job);
 			f.Close();
 		}
 

@@ -176,9 +176,18 @@ namespace ObdeVik.Tests
 			Assert.True(Pump(() => !P.IsSequenceRunning));
 			Assert.Contains("<SOH>W1<STX>P01(00000000)", P.In);
 			port1.Value = 1;
+			// the class 78 delay code, typed whole (ten 4-digit fields), is written
+			var v78 = View<UITable78>(f);
+			var tb10 = TestStore.Find<TextBox>(v78, "tb10");
+			var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+			tb10.SelectAll();
+			foreach (char ch in "0021002200230024002500260027002800290030")
+				wndProc.Invoke(tb10, new object[] { Message.Create(tb10.Handle, 0x0102 /* WM_CHAR */, (IntPtr)ch, IntPtr.Zero) });
+			Run(v78, "B_Write_Click");
 			// read back: all classes in UITableAll, handed on to the class views
 			ClickConfirmed(View<UITableAll>(f), "B_Read");
 			Assert.Equal(26999, port1.Value);
+			Assert.Equal(30, TestStore.Find<NumericUpDown>(v78, "nud09").Value);
 		}
 
 		[Fact]
@@ -221,6 +230,8 @@ namespace ObdeVik.Tests
 
 			ClickConfirmed(View<UCNeustart>(f), "B_Neustart");
 			Assert.Matches(@"<SOH>W1<STX>S92\(\)<ETX>(<\w+>|.)<ACK>", P.In);
+			// the device drops the link as it restarts: the link is shown as down
+			Assert.True(Pump(() => f.B_Debug.BackColor == System.Drawing.Color.Gray && !Main.connection.Driver.IsConnected, 5000), "restart: link still shown as up");
 		}
 
 		[Fact]

@@ -143,6 +143,9 @@ namespace ObdeVik.Tests
 				Assert.Equal(new[] { "33333333", "NOK", "NOK" }, row.Take(3));
 				Assert.Contains("(wrong)<ETX>", row[3]);
 				Assert.Contains("<NAK>", row[3]);
+				// the failed write ends the run: no read follows, one row in the grid and the table
+				Until(() => dgv.Rows.Count > 1, 8);
+				Assert.Equal(2, File.ReadAllLines(Path.Combine(desktop, "metertimetable.csv")).Length);
 
 				// the corrected list is loaded again; the results stay
 				File.WriteAllText(Path.Combine(desktop, "meters.csv"), "33333333;pw333333\r\n");
