@@ -86,8 +86,8 @@ namespace ObdeVik
 		public void AddDefaultRow(int table, string[] values, int id)
 		{
 			if (values.All(v => v.IsNullOrEmpty())) return;
-			if (Query("SELECT 1 FROM \"" + tables[table] + "\" WHERE \"" + Setting.TID + "\" = @p0", new[] { id.ToString() }).Rows.Count == 0
-				&& !HasTableRowWithValue(table, 1, values[1]))
+			if (Query("SELECT 1 FROM \"" + tables[table] + "\" WHERE \"" + Setting.TID + "\" = @p0 OR \"" + columns[tables[table]][1] + "\" = @p1",
+				new[] { id.ToString(), values[1] }).Rows.Count == 0)
 				AddTableRow(table, values);
 		}
 
