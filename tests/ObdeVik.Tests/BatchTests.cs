@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -31,10 +29,7 @@ namespace ObdeVik.Tests
 
 		void StartStandIn()
 		{
-			var l = new TcpListener(IPAddress.Loopback, 0);
-			l.Start();
-			port = ((IPEndPoint)l.LocalEndpoint).Port;
-			l.Stop();
+			port = TestStore.FreePort();
 			string exe = Path.GetFullPath(Path.Combine(FileIO.PATH_APP, "../../../../../stubs/zdue/bin/Debug/net48/ZdueStandIn.exe"));
 			standIn = Process.Start(new ProcessStartInfo("mono", exe + " --tcp 127.0.0.1:" + port) { UseShellExecute = false, RedirectStandardOutput = true });
 			var listening = new ManualResetEvent(false);

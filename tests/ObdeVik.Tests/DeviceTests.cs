@@ -35,15 +35,6 @@ namespace ObdeVik.Tests
 			foreach (string l in links) File.Delete(l);
 		}
 
-		static int FreePort()
-		{
-			var l = new TcpListener(IPAddress.Loopback, 0);
-			l.Start();
-			int port = ((IPEndPoint)l.LocalEndpoint).Port;
-			l.Stop();
-			return port;
-		}
-
 		// starts a process and waits until its output has a line containing ready
 		Process Spawn(string file, string args, string ready)
 		{
@@ -162,7 +153,7 @@ namespace ObdeVik.Tests
 		[Fact]
 		public void IpConnectWithControlCentreLoginWritesAValueAndReadsItBack()
 		{
-			int port = FreePort();
+			int port = TestStore.FreePort();
 			StandIn("--tcp 127.0.0.1:" + port);
 			ConnectIp(port);
 
@@ -193,7 +184,7 @@ namespace ObdeVik.Tests
 		[Fact]
 		public void StatusReadFillsTheGridWithColouredFieldStrength()
 		{
-			int port = FreePort();
+			int port = TestStore.FreePort();
 			StandIn("--tcp 127.0.0.1:" + port);
 			ConnectIp(port);
 			f.MU_GSMFarbe.Checked = true;
@@ -212,7 +203,7 @@ namespace ObdeVik.Tests
 		[Fact]
 		public void PinChangeFactoryResetAndRestartReachTheDevice()
 		{
-			int port = FreePort();
+			int port = TestStore.FreePort();
 			StandIn("--tcp 127.0.0.1:" + port);
 			ConnectIp(port);
 			Func<string> pin = () => { var v79 = View<UITable79>(f); Run(v79, "B_Read_Click"); return ByTag(TestStore.Find<Control>(v79, "P_Class79Values"), "111").Text; };
@@ -237,7 +228,7 @@ namespace ObdeVik.Tests
 		[Fact]
 		public void WrongPasswordsEndInTheProgramsErrorTexts()
 		{
-			int port = FreePort();
+			int port = TestStore.FreePort();
 			StandIn("--tcp 127.0.0.1:" + port);
 			ConnectIp(port, "wrong", "PW1");
 			// the status text comes through BeginInvoke after the sequence has ended
@@ -254,7 +245,7 @@ namespace ObdeVik.Tests
 		[Fact]
 		public void SilentDeviceEndsInTheProgramsErrorText()
 		{
-			int port = FreePort();
+			int port = TestStore.FreePort();
 			var silent = new TcpListener(IPAddress.Loopback, port);
 			silent.Start();
 			try

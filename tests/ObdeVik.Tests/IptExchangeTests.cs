@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using BELRILIO;
@@ -15,19 +14,10 @@ namespace ObdeVik.Tests
     // xServerTCP<TscDevice>.
     public class IptExchangeTests
     {
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
         [Fact]
         public void LoginCallAndDataBothWays()
         {
-            int port = FreePort();
+            int port = TestStore.FreePort();
             var server = new xServerTCP<TscDevice>(IPAddress.Loopback, port);
             string loginUser = null, loginPwd = null, called = null, gatewayGot = null;
             var gatewayData = new ManualResetEvent(false);

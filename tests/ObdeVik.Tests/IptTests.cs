@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -19,15 +17,6 @@ namespace ObdeVik.Tests
 		readonly List<Process> standIns = new List<Process>();
 		readonly List<string> gateway = new List<string>();
 		readonly List<string> statusTexts = new List<string>();
-
-		static int FreePort()
-		{
-			var l = new TcpListener(IPAddress.Loopback, 0);
-			l.Start();
-			int port = ((IPEndPoint)l.LocalEndpoint).Port;
-			l.Stop();
-			return port;
-		}
 
 		void StandIn(string exe, string args)
 		{
@@ -64,7 +53,7 @@ namespace ObdeVik.Tests
 		FMain Start(int firstPort, string firstPass, string secondPass, string gatewayArgs = "")
 		{
 			TestStore.NewStore();
-			int zdue = FreePort(), gw = FreePort();
+			int zdue = TestStore.FreePort(), gw = TestStore.FreePort();
 			StandIn("stubs/zdue/bin/Debug/net48/ZdueStandIn.exe", "--tcp 127.0.0.1:" + zdue);
 			StandIn("stubs/iptgw/bin/Debug/net48/IptGatewayStandIn.exe", "--listen 127.0.0.1:" + gw + " --device ZDUEipt1=127.0.0.1:" + zdue
 				+ " --account mustermann:pass1 --account musterfrau:pass2 " + gatewayArgs);
@@ -142,7 +131,7 @@ namespace ObdeVik.Tests
 		[Fact]
 		public void UnreachableFirstServerIsReportedAndTheSecondServesTheRow()
 		{
-			FMain f = Start(FreePort(), "pass1", "pass2");
+			FMain f = Start(TestStore.FreePort(), "pass1", "pass2");
 			string[] row = RunRow(f);
 			Assert.Equal("OK", row[0]);
 			Assert.Contains(string.Format(Main.Get(Language.Label.TSCLOGIN_FAILED), "mustermann"), statusTexts);

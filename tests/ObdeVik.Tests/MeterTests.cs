@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -16,10 +14,7 @@ namespace ObdeVik.Tests
 	{
 		static Process StandIn(string meters, out int port)
 		{
-			var l = new TcpListener(IPAddress.Loopback, 0);
-			l.Start();
-			port = ((IPEndPoint)l.LocalEndpoint).Port;
-			l.Stop();
+			port = TestStore.FreePort();
 			string exe = Path.GetFullPath(Path.Combine(FileIO.PATH_APP, "../../../../../stubs/zdue/bin/Debug/net48/ZdueStandIn.exe"));
 			var p = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --tcp 127.0.0.1:" + port + " --meter-id " + meters)
 				{ UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });

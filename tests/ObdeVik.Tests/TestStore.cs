@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,6 +27,16 @@ namespace ObdeVik.Tests
 			f.Show();
 			Application.DoEvents();
 			return f;
+		}
+
+		// A loopback port that is free now, for a stand-in to listen on.
+		public static int FreePort()
+		{
+			var l = new TcpListener(IPAddress.Loopback, 0);
+			l.Start();
+			int port = ((IPEndPoint)l.LocalEndpoint).Port;
+			l.Stop();
+			return port;
 		}
 
 		public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
