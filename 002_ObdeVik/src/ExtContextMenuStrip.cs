@@ -14,7 +14,7 @@ namespace ObdeVik
             for (int i = 0; i < numOfItems; i++)
             {
                 // Only exact ToolStripMenuItem instances are copied, and disabled ones are
-                // skipped; everything else is cast to ToolStripSeparator.
+                // skipped; separators are copied and all other items are skipped.
                 if (import[i].GetType() == typeof(ToolStripMenuItem))
                 {
                     ToolStripMenuItem tsmiOld = (ToolStripMenuItem)import[i];
@@ -36,7 +36,7 @@ namespace ObdeVik
                         cms.Items.Add(tsmiNew);
                     }
                 }
-                else
+                else if (import[i] is ToolStripSeparator)
                 {
                     ToolStripSeparator tssOld = (ToolStripSeparator)import[i];
                     ToolStripSeparator tssNew = new ToolStripSeparator
