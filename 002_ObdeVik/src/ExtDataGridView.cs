@@ -545,7 +545,7 @@ namespace ObdeVik
             {
                 dgv.Rows.Add(numLines);
                 // checkbox value ist nach wie vor NULL und eine Exception tritt auf, wenn alle Zellen NULL zählen
-                dgv.InitializeCheckBoxValues(dgv.Rows.Count - numLines);
+                dgv.InitializeCheckBoxValues(dgv.LastRowIndex() - numLines);
                 dgv.UpdateIndexColumn();
             }
         }
@@ -629,7 +629,7 @@ namespace ObdeVik
                     minRow = cell.RowIndex;
             }
             // muss man nicht, weils passt oder weil letzter Eintrag ist
-            if (maxRow == dgv.Rows.Count - 1) return;
+            if (maxRow >= dgv.LastRowIndex() - 1) return;
 
             // Moving down takes the row just below the block and reinserts it at the block's first
             // index. This shifts the block down by one.
@@ -1892,7 +1892,8 @@ namespace ObdeVik
                         if (val != null)
                         {
                             // get from startCompareIdx
-                            string valStr = val.ToString().Substring(startCompareIdx);
+                            string fullStr = val.ToString();
+                            string valStr = fullStr.Length > startCompareIdx ? fullStr.Substring(startCompareIdx) : "";
                             long parse;
                             // Text that does not parse leaves parse at 0, so such rows are shown
                             // only if 0 lies in the range.
@@ -2030,7 +2031,8 @@ namespace ObdeVik
             }
             // add to end 
             int idx = noAdd;
-            d.Rows.Add(list.Count);
+            if (list.Count > 0)
+                d.Rows.Add(list.Count);
             foreach(var s in list)
             {
                 d.SetVal(colIdx, idx, s);
@@ -2080,16 +2082,17 @@ namespace ObdeVik
         {
             if (dgv == null) return false;
             bool containsRedundance = false;
-            // The column is looked up by tooltip, case-sensitive. The name is then used as the
-            // cell key.
-            if (dgv.GetColumnIndexEquals(spaltenName) >= 0)
+            // The column is looked up by tooltip, case-sensitive. The index found is then used as
+            // the cell key.
+            int colIdx = dgv.GetColumnIndexEquals(spaltenName);
+            if (colIdx >= 0)
             {
                 // find redundance
                 var d = new Dictionary<string, int>();
                 foreach (DataGridViewRow row in dgv.Rows)
                 {
-                    // The cast needs string values. Empty and null cells are not compared.
-                    string tmp = (string)dgv[spaltenName, row.Index].Value;
+                    // Values are compared as text. Empty and null cells are not compared.
+                    string tmp = dgv.GetVal(colIdx, row.Index);
                     // column is not empty (Pflichtfeld)
                     if (!tmp.IsNullOrEmpty())
                     {
@@ -2100,7 +2103,7 @@ namespace ObdeVik
                             d.Add(tmp, row.Index);
                             // marking in cell
                             if (markCell)
-                                dgv[spaltenName, row.Index].Style.BackColor = dgv.Columns[spaltenName].DefaultCellStyle.BackColor;
+                                dgv[colIdx, row.Index].Style.BackColor = dgv.Columns[colIdx].DefaultCellStyle.BackColor;
                         }
                         else
                         {
@@ -2108,11 +2111,11 @@ namespace ObdeVik
                             // marking in cell
                             if (markCell)
                             {
-                                dgv[spaltenName, row.Index].Style.BackColor = Color.LightCoral;
+                                dgv[colIdx, row.Index].Style.BackColor = Color.LightCoral;
                                 int tmp2 = d[tmp];
                                 // On a repeat, both the current row and the first occurrence are
                                 // colored, so every member of a duplicate group is highlighted.
-                                dgv[spaltenName, tmp2].Style.BackColor = Color.LightCoral;
+                                dgv[colIdx, tmp2].Style.BackColor = Color.LightCoral;
                             }
                         }
                     }
