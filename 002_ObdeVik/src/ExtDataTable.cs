@@ -93,9 +93,9 @@ namespace ObdeVik
                 if (createColumns && lines.Count > 0)
                 {
                     dt.Columns.Clear();
-                    // Empty header cells are dropped, so "a;;b" creates two columns and later data
-                    // lines with three fields get padded or truncated.
-                    var cols = lines[0].Split(new string[]{ $";" }, StringSplitOptions.RemoveEmptyEntries);
+                    // Empty header cells get default column names, so "a;;b" creates three columns
+                    // that line up with the data fields.
+                    var cols = lines[0].Split(new string[]{ $";" }, StringSplitOptions.None);
                     foreach (var col in cols) dt.Columns.Add(col);
                 }
                 int len = dt.Columns.Count;
