@@ -34,7 +34,7 @@ namespace ObdeVik
             else if (b[0] == 0 && b[1] == 0) b1 = b.RemoveBytes(0, 2);
             else if (b[0] == 0) b1 = b.RemoveBytes(0, 1);
             else b1 = b;
-            if (isMSB) Array.Reverse(b);
+            if (isMSB) Array.Reverse(b1);
             string s = b1.AsHex(removeSplitter);
             // Removes a leading zero digit so 0x0A renders without its leading nibble.
             if (removeLeadingZero) s = (s.StartsWith("0")) ? s.SubstringFrom("0", true) : s;
