@@ -889,11 +889,12 @@ namespace ObdeVik
                                 }
                             }
                         }
-                        // Continues after the next space following the closing quote. When no
-                        // space follows, b becomes -1 and the loop ends; a value containing spaces
-                        // also shifts the next key start.
+                        // Continues after the next space following the closing quote, or the
+                        // current key when no closing quote lies beyond it. When no space follows,
+                        // b becomes -1 and the loop ends; a value containing spaces also shifts the
+                        // next key start.
                         if (ge >= 0)
-                            b = substr.IndexOf(' ', ge);
+                            b = substr.IndexOf(' ', Math.Max(ge, b));
                         if (b >= 0)
                             b++;
                     }
@@ -981,7 +982,7 @@ namespace ObdeVik
 
             if (rekursiv)
             {
-                foreach (TreeNode tn in node.Nodes)
+                foreach (TreeNode tn in node.Nodes.Cast<TreeNode>().ToList())
                     isNeu = Normalize(tn, rekursiv);
             }
             return isNeu;
@@ -1020,7 +1021,7 @@ namespace ObdeVik
 
             // The node is also recreated when attributes were dropped, and then the element value
             // is kept under the element name. This path requires a parent.
-            if ((isNeu && node.Parent != null) || (dic.Count != newDic.Count))
+            if ((isNeu || (dic.Count != newDic.Count)) && node.Parent != null)
             {
                 var nodevalue = node.GetNodeValue();
                 if (!String.IsNullOrEmpty(nodevalue))
@@ -1052,7 +1053,7 @@ namespace ObdeVik
 
             if (rekursiv)
             {
-                foreach (TreeNode child in node.Nodes)
+                foreach (TreeNode child in node.Nodes.Cast<TreeNode>().ToList())
                     RemoveSpace(child, name);
             }
         }
