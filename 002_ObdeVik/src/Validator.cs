@@ -119,7 +119,7 @@ namespace ObdeVik
 
             // if the list is not empty, the input char is only valid if it does not exist in the list
             if(!except.IsNullOrEmpty())
-                bool_valid = !except.Contains(btocheck);
+                bool_valid = bool_valid && !except.Contains(btocheck);
             
             
             // set forecolor
@@ -172,13 +172,12 @@ namespace ObdeVik
         /// <param name="regexPattern">The regex pattern to be used for validation.</param>        
         public static void CheckValueAndRange(this Control con, String regexPattern, int min, int max)
         {
-            // Only digits pass the first check regardless of regexPattern, so the pattern argument
-            // has no effect on the result.
-            CheckValue(con, Validator.NUM09);
+            // The text must first match regexPattern.
+            CheckValue(con, regexPattern);
 
             int itempo;
 
-            // A failed digit check leaves the colour red; the range test can only add red, never
+            // A failed pattern check leaves the colour red; the range test can only add red, never
             // clear it.
             if (Int32.TryParse(con.Text, out itempo))
             {
