@@ -108,7 +108,7 @@ namespace ObdeVik
                 return;
             foreach (XmlAttribute att in xcol) {
                 // The first attribute matching either the control's Tag or attrName is set.
-                if (att.Name == con.Tag.ToString() || att.Name == attrName) {
+                if ((con.Tag != null && att.Name == con.Tag.ToString()) || att.Name == attrName) {
                     if (con.GetType() == typeof (CheckBox))
                         att.Value = ((CheckBox) con).Checked ? "true" : "false";
                     else
@@ -348,7 +348,7 @@ namespace ObdeVik
             try {
                 xdoc.Load(filepath);
                 // DocType not allowed
-                xsdAllowed = xdoc.FirstChild != null && !xdoc.FirstChild.InnerText.Contains("DOCTYPE");
+                xsdAllowed = xdoc.FirstChild != null && xdoc.DocumentType == null;
             }
             catch (Exception e) {
                 // Load errors are shown to the user and turn into a null result instead of an
@@ -490,7 +490,7 @@ namespace ObdeVik
                     foreach (XmlAttribute att in node.Attributes) {
                         if (att.Name == "id") {
                             hasId = true;
-                            // A non-numeric id yields key 0, and duplicate ids make Add throw.
+                            // A non-numeric id yields key 0; a key already taken moves the entry to the next free key.
                             int.TryParse(att.Value, out newKey);
                             break;
                         }
@@ -506,10 +506,14 @@ namespace ObdeVik
                 }
                 if (dic == null)
                     dic = new Dictionary<int, Dictionary<string, string>>();
-                if (hasId)
+                if (hasId && !dic.ContainsKey(newKey))
                     dic.Add(newKey, list);
-                else
-                    dic.Add(dic.Count, list);
+                else {
+                    int freeKey = dic.Count;
+                    while (dic.ContainsKey(freeKey))
+                        freeKey++;
+                    dic.Add(freeKey, list);
+                }
             }
             // Matching nodes are still searched inside, so nested nodes of the same name are
             // collected as well.
@@ -1012,10 +1016,10 @@ namespace ObdeVik
         {
             string rawXml = FileIO.Read(filePath).AsString(Encoding.UTF8);
             // Splits on the closing tag so the signature block lands as the last child of that
-            // element. Only parts[0] and parts[1] are reassembled, so with more than one such
-            // closing tag everything after the second one is dropped. Without the closing tag the
+            // element. The split stops after the first such closing tag, so the rest of the file
+            // is kept whole. Without the closing tag the
             // file is returned unchanged.
-            string[] parts = rawXml.Split(new string[] { "</" + lastNodeName + ">" }, StringSplitOptions.None);
+            string[] parts = rawXml.Split(new string[] { "</" + lastNodeName + ">" }, 2, StringSplitOptions.None);
             if (parts.Length > 1) {
                 rawXml = parts[0];
                 rawXml += signatureBlock;
