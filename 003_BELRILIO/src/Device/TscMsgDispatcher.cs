@@ -179,6 +179,8 @@ namespace BELRILIO.Device
                                     DataQ.Enqueue((byte)(((MessageHeader.Len+tscp_header.Size())>>8)&0xff));
                                     DataQ.Enqueue((byte)(((MessageHeader.Len+tscp_header.Size())>>16)&0xff));
                                     DataQ.Enqueue((byte)(((MessageHeader.Len+tscp_header.Size())>>24)&0xff));
+                                    Array.Resize(ref resultbuf, resultbuf.Length + DataQ.Count);
+                                    while (DataQ.Count > 0) { resultbuf[result_idx] = DataQ.Dequeue(); result_idx++; }
                                     DispatchState = eDispatchState.Data;
                                 }
                             }else{
