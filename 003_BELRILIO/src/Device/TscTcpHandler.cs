@@ -921,9 +921,9 @@ namespace BELRILIO.Device
             len += I1.Size();
             len += I1.Size();
             len += I4.Size();
-            // The length counts dataBlock.Length, while the count field sent next is whatever
-            // ArraySize holds, so callers keep the two equal. Left at the defaults, the block is
-            // one byte long and the count is zero.
+            // The length counts dataBlock.Length, and the count field sent next is set from
+            // dataBlock.Length here, so the two always agree.
+            ArraySize.val = dataBlock.Length;
             len += dataBlock.Length;
             Header.Len = len;
             error += Header.Encode(dataQ);
