@@ -2489,7 +2489,8 @@ namespace BELRILIO
 
 			// Sending data cancels the data timer and clears its flag before the write is queued.
 			device_status.DataWdtStarted = false;
-			stopDataTimer();
+			if (LastDataReceivedTimer != null)
+				stopDataTimer();
 
 			// The watchdog is re-armed only after login.
 			if (device_status.LoggedIn)
