@@ -1011,7 +1011,7 @@ namespace DordaRia
             if (first)
                 return "WHERE " + columID + "='" + value + "' ";
             else
-                return "," + columID + "='" + value + "' ";
+                return " AND " + columID + "='" + value + "' ";
         }
 
         public static string GetCondQueryUnequalWI(string columID, string columIDValue, bool first)
@@ -1046,8 +1046,8 @@ namespace DordaRia
                         myGN = "";
                     }
 
-                    if (cnt++ == 0) jsArray.Append("\"" + myGN + "\"");
-                    else jsArray.Append(",\"" + myGN + "\"");
+                    if (cnt++ == 0) jsArray.Append("\"" + JsString(myGN) + "\"");
+                    else jsArray.Append(",\"" + JsString(myGN) + "\"");
                 }
                 jsArray.Append("]");
             }
@@ -1079,7 +1079,7 @@ namespace DordaRia
                             myGN = "";
                         }
 
-                        jsArray.Append("[\"" + myGN + "\"");
+                        jsArray.Append("[\"" + JsString(myGN) + "\"");
 
                         for (int i = 1; i < columID_.Length; i++)
                         {
@@ -1091,7 +1091,7 @@ namespace DordaRia
                             {
                                 myGN = "";
                             }
-                            jsArray.Append(",\"" + myGN + "\"");
+                            jsArray.Append(",\"" + JsString(myGN) + "\"");
                         }
                         jsArray.Append("]");
                     }
@@ -1103,6 +1103,21 @@ namespace DordaRia
                 jsArray.Append("]");
             }
             return TargetFound;
+        }
+
+        // Encodes a value for use inside a double-quoted JavaScript string literal
+        private static string JsString(string value)
+        {
+            if (value == null) return "";
+            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                if (c == '"' || c == '\\' || c == '\'' || c == '<' || c == '>' || c == '&' || c < 0x20 || c == '\u2028' || c == '\u2029')
+                    sb.Append("\\u").Append(((int)c).ToString("x4"));
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         public static string GetOrderByASCQueryWI(string columID)
