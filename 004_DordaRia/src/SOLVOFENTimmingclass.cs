@@ -469,8 +469,9 @@ namespace DordaRia
             string[] fields = CSV.getCSVParts(line);
             if (fields.Length >= SOLVOFENTimmingclass.columID.Length)
             {
-                sb.Append("('" + SqlValue.Escape(fields[0]) + "','" + SqlValue.Escape(fields[1]) + "','" +
-                                 SqlValue.Escape(fields[2]) + "','" + SqlValue.Escape(fields[3]) + "','" +
+                sb.Append("('" + SqlValue.Escape(fields[0]) + "','" + SqlValue.Escape(fields[1]) + "'," +
+                                 (fields[2].Trim().Length == 0 ? "NULL" : "'" + SqlValue.Escape(fields[2]) + "'") + "," +
+                                 (fields[3].Trim().Length == 0 ? "NULL" : "'" + SqlValue.Escape(fields[3]) + "'") + ",'" +
                                  SqlValue.Escape(fields[4]) + "')");
             }
         }
