@@ -59,6 +59,21 @@ namespace DordaRia
 			return value == null ? null : MySqlHelper.EscapeString(value);
 		}
 
+		// Encodes a value for use inside a double-quoted JavaScript string literal
+		private static string JsString(string value)
+		{
+			if (value == null) return "";
+			System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
+			foreach (char c in value)
+			{
+				if (c == '"' || c == '\\' || c == '\'' || c == '<' || c == '>' || c == '&' || c < 0x20 || c == '\u2028' || c == '\u2029')
+					sb.Append("\\u").Append(((int)c).ToString("x4"));
+				else
+					sb.Append(c);
+			}
+			return sb.ToString();
+		}
+
 		public static int GetDBResponseWI(MySqlDataReader myReader, string[] columID_, ref StringBuilder jsArray)
 		{
 			int count = 0;
@@ -97,7 +112,7 @@ namespace DordaRia
 						{
 							response = "";
 						}
-						jsArray.Append("[\"" + response + "\"");
+						jsArray.Append("[\"" + JsString(response) + "\"");
 
 						//append other columns
 						for (i = 2; i < columID_.Length; i++)
@@ -110,7 +125,7 @@ namespace DordaRia
 							{
 								response = "";
 							}
-							jsArray.Append(",\"" + response + "\"");
+							jsArray.Append(",\"" + JsString(response) + "\"");
 						}
 						jsArray.Append("]");
 					}
@@ -332,6 +347,7 @@ namespace DordaRia
 " `UA_Password` varchar(45) collate latin1_general_cs default NULL, `UA_Type` int(10) unsigned default NULL, `UA_Rights` varchar(20) collate latin1_general_cs NOT NULL, `UA_Active` int(10) unsigned default NULL, "+
 "`UA_Memo` varchar(45) collate latin1_general_cs default NULL, `UA_LockedForEdit` int(10) unsigned default NULL, "+
 "`UA_LockedByUser` varchar(45) collate latin1_general_cs default NULL, `UA_Session` varchar(40) collate latin1_general_cs NOT NULL, `UA_BadLoginCount` int(11) NOT NULL," +
+" `UA_ForceNewPassword` int(10) unsigned NOT NULL default '0'," +
 " PRIMARY KEY  (`UA_ID`), UNIQUE KEY `UA_Name` (`UA_Name`) ) ENGINE=MyISAM  DEFAULT CHARSET=latin1 COLLATE=latin1_general_cs AUTO_INCREMENT=22 ;";
 		}
 
@@ -443,7 +459,7 @@ namespace DordaRia
 						{
 							response = "";
 						}
-						jsArray.Append("\"" + response + "\"");
+						jsArray.Append("\"" + JsString(response) + "\"");
 
 						//append other columns
 						for (int i = 1; i < columWIID.Length; i++)
@@ -456,7 +472,7 @@ namespace DordaRia
 							{
 								response = "";
 							}
-							jsArray.Append(",\"" + response + "\"");
+							jsArray.Append(",\"" + JsString(response) + "\"");
 						}
 					}
 					catch
