@@ -98,11 +98,11 @@ namespace DordaRia
             string[] fields = CSV.getCSVParts(line);
             if (fields.Length >= SOLVOFENUserProfiles.columID.Length)
             {
-                // Empty numeric fields become '' for unsigned int columns, which MySQL may reject
-                // or store as 0 depending on SQL mode.
-                sb.Append("('" + SqlValue.Escape(fields[0]) + "','" + SqlValue.Escape(fields[1]) + "','" +
-                                 SqlValue.Escape(fields[2]) + "','" + SqlValue.Escape(fields[3]) + "','" +
-                                 SqlValue.Escape(fields[4]) + "')");
+                // Empty numeric fields are written as NULL for the unsigned int columns.
+                sb.Append("('" + SqlValue.Escape(fields[0]) + "'," +
+                                 (fields[1].Trim().Length == 0 ? "NULL" : "'" + SqlValue.Escape(fields[1]) + "'") + ",'" +
+                                 SqlValue.Escape(fields[2]) + "','" + SqlValue.Escape(fields[3]) + "'," +
+                                 (fields[4].Trim().Length == 0 ? "NULL" : "'" + SqlValue.Escape(fields[4]) + "'") + ")");
             }
         }
         // Encodes a value for use inside a double-quoted JavaScript string literal
