@@ -273,9 +273,10 @@ namespace xSocket
 				// 3071 are read, so count is 3072 and the rest waits for the next BeginRead.
 				if (count != 0 && mclient.socket.Available > 0)    //Argh, zero byte read can be an error.
 				{
-					if (mclient.socket.Available < mclient.recb.Length)
+					int available = mclient.socket.Available;
+					if (available < mclient.recb.Length)
 					{
-						count2 = mclient.Channel.Read(mclient.recb, 1, mclient.socket.Available);
+						count2 = mclient.Channel.Read(mclient.recb, 1, available);
 					}
 					else
 					{
@@ -445,6 +446,7 @@ namespace xSocket
                         // On failure the queued bytes are dropped, so a reconnect does not send
                         // stale data.
                         wq.Clear();
+                        Interlocked.Decrement(ref BeginWriteCounter);
                         if (!PropagateCloseDone)
                         {
                             OnClose();
@@ -851,9 +853,10 @@ namespace xSocket
                     // and socket are used here, on this worker thread.
                     if (count != 0 && mclient.socket.Available > 0)    //Argh, zero byte read can be an error.
                     {
-                        if (mclient.socket.Available < mclient.recb.Length)
+                        int available = mclient.socket.Available;
+                        if (available < mclient.recb.Length)
                         {
-                            count2 = mclient.Channel.Read(mclient.recb, 1, mclient.socket.Available);
+                            count2 = mclient.Channel.Read(mclient.recb, 1, available);
                         }
                         else
                         {
