@@ -149,7 +149,10 @@ namespace ObdeVik
                     excel.ActiveWorkbook.SaveAs(s.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                     excel.ActiveWorkbook.Close(Type.Missing, Type.Missing, Type.Missing);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, Main.Get(Label.SAVE_FILE), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
 
