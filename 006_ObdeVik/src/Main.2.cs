@@ -341,7 +341,12 @@ namespace ObdeVik
 
         ~cDriverIP()
         {
-            StopDriver();
+            try
+            {
+                if (client != null)
+                    client.Close();
+            }
+            catch { }
         }
 
         private void timerAlive_Tick(object sender, EventArgs e)
@@ -380,15 +385,18 @@ namespace ObdeVik
         }
 
         private AsyncCallback asyncCallback;
+        private int receivePending;
         
         private void BeginReceive()
         {
+            if (Interlocked.CompareExchange(ref receivePending, 1, 0) != 0) return;
             try
             {
                 client.BeginReceive(buffer, 0, buffer.Length, System.Net.Sockets.SocketFlags.None, new AsyncCallback(OnReceiveCallback), this);
             }
             catch (Exception ex)
             {
+                Interlocked.Exchange(ref receivePending, 0);
                 Status(Main.Get(Language.Label.ERROR) + " " + ex.Message);
             }
         }
@@ -425,10 +433,12 @@ namespace ObdeVik
             try
             {
                 int cnt = driver.client.EndReceive(ar);
+                Interlocked.Exchange(ref driver.receivePending, 0);
                 driver.OnReceiveInvoker(driver.buffer, cnt);
             }
             catch
             {
+                Interlocked.Exchange(ref driver.receivePending, 0);
                 try
                 {
                     if (bReconnectNotAllowed)
@@ -509,6 +519,7 @@ namespace ObdeVik
                 catch { }
                 asyncCallback = null;
                 client = null;
+                Interlocked.Exchange(ref receivePending, 0);
             }
             IsConnected = false;
         }
