@@ -107,16 +107,24 @@ namespace ObdeVik
                 // Setting a Value that differs from the current one raises that field's
                 // ValueChanged, which calls UpdateDelay. The onChanging flag is what stops that
                 // call from rewriting the text while it is being read.
-                nud7800.Value = text.Substring(0, 4).AsInt();
-                nud7801.Value = text.Substring(4, 4).AsInt();
-                nud7802.Value = text.Substring(8, 4).AsInt();
-                nud7803.Value = text.Substring(12, 4).AsInt();
-                nud7804.Value = text.Substring(16, 4).AsInt();
-                nud7805.Value = text.Substring(20, 4).AsInt();
-                nud7806.Value = text.Substring(24, 4).AsInt();
-                nud7807.Value = text.Substring(28, 4).AsInt();
-                nud7808.Value = text.Substring(32, 4).AsInt();
-                nud7809.Value = text.Substring(36, 4).AsInt();
+                onChanging = true;
+                try
+                {
+                    nud7800.Value = text.Substring(0, 4).AsInt();
+                    nud7801.Value = text.Substring(4, 4).AsInt();
+                    nud7802.Value = text.Substring(8, 4).AsInt();
+                    nud7803.Value = text.Substring(12, 4).AsInt();
+                    nud7804.Value = text.Substring(16, 4).AsInt();
+                    nud7805.Value = text.Substring(20, 4).AsInt();
+                    nud7806.Value = text.Substring(24, 4).AsInt();
+                    nud7807.Value = text.Substring(28, 4).AsInt();
+                    nud7808.Value = text.Substring(32, 4).AsInt();
+                    nud7809.Value = text.Substring(36, 4).AsInt();
+                }
+                finally
+                {
+                    onChanging = false;
+                }
             }
         }
 
