@@ -70,5 +70,13 @@ namespace ObdeVik
             else
                 cb.Text = "";
         }
+
+        /// <summary>
+        /// A number that names no item leaves the selection as it is.
+        /// </summary>
+        public static void SelectIndex(this ComboBox cb, int idx)
+        {
+            if (idx >= -1 && idx < cb.Items.Count) cb.SelectedIndex = idx;
+        }
     }
 }

@@ -262,7 +262,7 @@ namespace ObdeVik
             // An empty text is ignored, so clearing the raw field leaves the helper control
             // unchanged.
             if (tb79L200.Text.IsNullOrEmpty()) return;
-            cb79L200.SelectedIndex = tb79L200.Text.AsInt();
+            cb79L200.SelectIndex(tb79L200.Text.AsInt());
         }
         private void Tb201_TextChanged(object sender, EventArgs e)
         {
@@ -273,7 +273,7 @@ namespace ObdeVik
         private void Tb203_TextChanged(object sender, EventArgs e)
         {
             if (tb79L203.Text.IsNullOrEmpty()) return;
-            cb79L203.SelectedIndex = tb79L203.Text.AsInt();
+            cb79L203.SelectIndex(tb79L203.Text.AsInt());
         }
         private void Tb300_TextChanged(object sender, EventArgs e)
         {
@@ -286,7 +286,7 @@ namespace ObdeVik
         private void Tb303_TextChanged(object sender, EventArgs e)
         {
             if (tb79L303.Text.IsNullOrEmpty()) return;
-            cb79L303.SelectedIndex = tb79L303.Text.AsInt();
+            cb79L303.SelectIndex(tb79L303.Text.AsInt());
         }
         private void Tb401_TextChanged(object sender, EventArgs e)
         {
@@ -296,7 +296,7 @@ namespace ObdeVik
         private void Tb404_TextChanged(object sender, EventArgs e)
         {
             if (tb79R104.Text.IsNullOrEmpty()) return;
-            cb79R104.SelectedIndex = tb79R104.Text.AsInt();
+            cb79R104.SelectIndex(tb79R104.Text.AsInt());
         }
         private void Tb500_TextChanged(object sender, EventArgs e)
         {
@@ -306,13 +306,14 @@ namespace ObdeVik
         private void Tb501_TextChanged(object sender, EventArgs e)
         {
             if (tb79R201.Text.IsNullOrEmpty()) return;
-            cb79R201.SelectedIndex = tb79R201.Text.AsInt();
+            cb79R201.SelectIndex(tb79R201.Text.AsInt());
         }
         private void Tb502_TextChanged(object sender, EventArgs e)
         {
-            if (tb79R202.Text.IsNullOrEmpty()) return;
+            if (tb79R202.Text.IsNullOrEmpty() || tb79R202.Text.Length < 3) return;
             int h = tb79R202.Text.Substring(0, 2).AsInt();
             int m = tb79R202.Text.Substring(2).AsInt();
+            if (h < 0 || h > 23 || m < 0 || m > 59) return;
             // Parses the raw value as HHMM, so the text needs at least three characters before
             // Substring(2) succeeds. For example, "0730" gives h = 7 and m = 30. The date part is
             // a fixed placeholder, because only the hour and minute are shown and written back.
