@@ -135,7 +135,7 @@ namespace ObdeVik
 			// Empty text is ignored, so clearing a hidden box leaves the visible selector as it
 			// was.
 			if (this.tb200.Text.IsNullOrEmpty()) return;
-			this.cb200.SelectedIndex = this.tb200.Text.AsInt();
+			this.cb200.SelectIndex(this.tb200.Text.AsInt());
 		}
 
 		private void Tb201_TextChanged(Object sender, System.EventArgs e)
@@ -147,7 +147,7 @@ namespace ObdeVik
 		private void Tb203_TextChanged(Object sender, System.EventArgs e)
 		{
 			if (this.tb203.Text.IsNullOrEmpty()) return;
-			this.cb203.SelectedIndex = this.tb203.Text.AsInt();
+			this.cb203.SelectIndex(this.tb203.Text.AsInt());
 		}
 
 		private void Tb300_TextChanged(Object sender, System.EventArgs e)
@@ -160,7 +160,7 @@ namespace ObdeVik
 		private void Tb303_TextChanged(Object sender, System.EventArgs e)
 		{
 			if (this.tb303.Text.IsNullOrEmpty()) return;
-			this.cb303.SelectedIndex = this.tb303.Text.AsInt();
+			this.cb303.SelectIndex(this.tb303.Text.AsInt());
 		}
 
 		private void Tb401_TextChanged(Object sender, System.EventArgs e)
@@ -172,7 +172,7 @@ namespace ObdeVik
 		private void Tb404_TextChanged(Object sender, System.EventArgs e)
 		{
 			if (this.tb404.Text.IsNullOrEmpty()) return;
-			this.cb404.SelectedIndex = this.tb404.Text.AsInt();
+			this.cb404.SelectIndex(this.tb404.Text.AsInt());
 		}
 
 		private void Tb500_TextChanged(Object sender, System.EventArgs e)
@@ -184,16 +184,17 @@ namespace ObdeVik
 		private void Tb501_TextChanged(Object sender, System.EventArgs e)
 		{
 			if (this.tb501.Text.IsNullOrEmpty()) return;
-			this.cb501.SelectedIndex = this.tb501.Text.AsInt();
+			this.cb501.SelectIndex(this.tb501.Text.AsInt());
 		}
 
 		private void Tb502_TextChanged(Object sender, System.EventArgs e)
 		{
-			if (this.tb502.Text.IsNullOrEmpty()) return;
+			if (this.tb502.Text.IsNullOrEmpty() || this.tb502.Text.Length < 3) return;
 			// Expects the HHmm form written by Dtp502_ValueChanged: the first two characters are
 			// the hour and the rest is the minute.
 			Int32 h = this.tb502.Text.Substring(0, 2).AsInt();
 			Int32 m = this.tb502.Text.Substring(2).AsInt();
+			if (h < 0 || h > 23 || m < 0 || m > 59) return;
 			// Only the time part matters. The date is a fixed carrier value for the picker.
 			this.dtp502.Value = new DateTime(1900, 1, 1, h, m, 0);
 		}
