@@ -23,6 +23,10 @@ namespace ObdeVik
 		/// </summary>
 		private static byte[] buffer = new byte[BUFFERSIZE];
 		private Timer timerAlive;
+		/// <summary>
+		/// 1 while a receive is posted; a second one would share the static buffer.
+		/// </summary>
+		private int receivePending;
 
 		// start
 		public CDriverIP()
@@ -74,12 +78,14 @@ namespace ObdeVik
 		// do not use beginreceive outside this class
 		private void BeginReceive()
 		{
+			if (System.Threading.Interlocked.CompareExchange(ref receivePending, 1, 0) != 0) return;
 			try
 			{
 				client.BeginReceive(buffer, 0, buffer.Length, 0, new AsyncCallback(OnReceiveCallback), this);
 			}
 			catch (Exception e)
 			{
+				System.Threading.Interlocked.Exchange(ref receivePending, 0);
 				Status(Main.Get(Language.Label.ERROR) + " " + e.Message);
 			}
 		}
@@ -148,6 +154,7 @@ namespace ObdeVik
 				bytesRead = driver.client.EndReceive(ar);
 			}
 			catch { }
+			System.Threading.Interlocked.Exchange(ref driver.receivePending, 0);
 			if (bytesRead == 0)
 			{
 				// A failed EndReceive, such as a closed socket, or a read of 0 bytes (the peer closed)
@@ -250,6 +257,7 @@ namespace ObdeVik
 					client?.Close();
 				}
 				catch { }
+				System.Threading.Interlocked.Exchange(ref receivePending, 0);
 			}
 			OnConnectChanged(false);
 			// Gives later receives a fresh buffer instead of the one a pending callback may still
