@@ -79,8 +79,8 @@ namespace DordaRia
             string[] fields = CSV.getCSVParts(line);
             if (fields.Length >= SOLVOFENTracer.columID.Length)
             {
-                sb.Append("('" + SqlValue.Escape(fields[0]) + "','" + SqlValue.Escape(fields[1]) + "','" +
-                                 SqlValue.Escape(fields[2]) + "')");
+                sb.Append("('" + SqlValue.Escape(fields[0]) + "','" + SqlValue.Escape(fields[1]) + "'," +
+                                 (fields[2].Trim().Length == 0 ? "NULL" : "'" + SqlValue.Escape(fields[2]) + "'") + ")");
             }
         }
 
