@@ -133,14 +133,15 @@ namespace ObdeVik
 
         private void Tb10_TextChanged(object sender, EventArgs e)
         {
-            // The text is read once into a local, because each nud assignment below rewrites tb10
-            // through UpdateDelay; the remaining fields still come from the original string.
+            // The flag keeps each nud assignment below from rewriting tb10 through UpdateDelay
+            // while it is being typed in.
             var text = this.tb10.Text;
             // Shorter text is ignored, so the ten fields keep their values while the code is
             // incomplete. Only the first 40 characters are used.
             if (text.Length < 40) return;
             // Field i takes characters 4i to 4i+3. For example, "00050010…" gives nud00 = 5 and
             // nud01 = 10. Four digits fit the 0 to 9999 range of the controls.
+            this.onChanging = true;
             this.nud00.Value = text.Substring(0, 4).AsInt();
             this.nud01.Value = text.Substring(4, 4).AsInt();
             this.nud02.Value = text.Substring(8, 4).AsInt();
@@ -151,6 +152,7 @@ namespace ObdeVik
             this.nud07.Value = text.Substring(28, 4).AsInt();
             this.nud08.Value = text.Substring(32, 4).AsInt();
             this.nud09.Value = text.Substring(36, 4).AsInt();
+            this.onChanging = false;
         }
 
         /// <summary>
