@@ -278,6 +278,12 @@ namespace ObdeVik.Tests
 			var v = Main.CurrentUI;
 			var g = TestStore.Find<DataGridView>(v, "DGV");
 			g[HelperDGV.ColIdxConfigname(g), g.Rows.Add()].Value = "anlage7";
+			// the grid's menu moves the rows down to the last one, not into the new-row line below it
+			g.CurrentCell = g[HelperDGV.ColIdxConfigname(g), 0];
+			g[HelperDGV.ColIdxConfigname(g), g.Rows.Count - 2].Selected = true;
+			typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { Message.Create(g.Handle, 0x007B /* WM_CONTEXTMENU */, g.Handle, (IntPtr)(-1)) });
+			f.CMS.Items["CMS_ZeileRunter"].PerformClick();
+			f.CMS.Close();
 			var rows = g.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Where(c => !(c is DataGridViewCheckBoxCell || c is DataGridViewButtonCell)).Select(c => c.Value?.ToString()))).ToList();
 			Answer(SaveAs(Path.Combine(dir, "grid.csv")));
 			TestStore.Find<Button>(v, "B_Export").PerformClick();

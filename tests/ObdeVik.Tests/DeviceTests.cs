@@ -139,6 +139,11 @@ namespace ObdeVik.Tests
 			var v79 = View<UITable79>(f);
 			Run(v79, "B_Read_Click");
 			Assert.Equal("99999999", ByTag(TestStore.Find<Control>(v79, "P_Class79Values"), "20").Text);
+			// typed into the raw boxes: a number that names no item, the first digit of a time
+			int mode = TestStore.Find<ComboBox>(v79, "cb203").SelectedIndex;
+			TestStore.Find<TextBox>(v79, "tb203").Text = "9";
+			TestStore.Find<TextBox>(v79, "tb502").Text = "1";
+			Assert.Equal(mode, TestStore.Find<ComboBox>(v79, "cb203").SelectedIndex);
 
 			f.B_Debug.PerformClick();
 			Assert.True(P.SerialUI.Visible);
@@ -176,8 +181,13 @@ namespace ObdeVik.Tests
 				wndProc.Invoke(tb10, new object[] { Message.Create(tb10.Handle, 0x0102 /* WM_CHAR */, (IntPtr)ch, IntPtr.Zero) });
 			Run(v78, "B_Write_Click");
 			// read back: all classes in UITableAll, handed on to the class views
-			ClickConfirmed(View<UITableAll>(f), "B_Read");
+			var all = View<UITableAll>(f);
+			ClickConfirmed(all, "B_Read");
 			Assert.Equal(26999, port1.Value);
+			int mode = TestStore.Find<ComboBox>(all, "cb79L203").SelectedIndex;
+			TestStore.Find<TextBox>(all, "tb79L203").Text = "9";
+			TestStore.Find<TextBox>(all, "tb79R202").Text = "1";
+			Assert.Equal(mode, TestStore.Find<ComboBox>(all, "cb79L203").SelectedIndex);
 			Assert.Equal(30, TestStore.Find<NumericUpDown>(v78, "nud09").Value);
 		}
 
