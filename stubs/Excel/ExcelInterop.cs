@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.Office.Interop.Excel: Excel is a host program and its interop assembly is
-// not served. It holds only the members that 006_ObdeVik/src/Excel.cs and FKonfigViewer.cs call, and
+// not served. It holds only the members that ObdeVik/Excel.cs and FKonfigViewer.cs call, and
 // hands the workbook on to ClosedXML, which writes a real .xlsx file.
 using System;
 using System.Collections.Generic;
