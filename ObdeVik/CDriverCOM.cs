@@ -48,15 +48,15 @@ namespace ObdeVik
 			parameters.FromParameterString(dc.GetValue(Setting.ColumnName(TableCom.parameter)));
 			string portname = parameters.GetValue("comport");
 			int baudr = parameters.GetValue("startbaudrate").AsInt();
-			int maxBar = parameters.GetValue("maxbaudrate").AsInt();
-			int data = parameters.GetValue("databits").AsInt();
+			int maxBaud = parameters.GetValue("maxbaudrate").AsInt();
+			int dataBits = parameters.GetValue("databits").AsInt();
 			string par = parameters.GetValue("parity");
 			int stop = parameters.GetValue("stopbits").AsInt();
 			int tout = parameters.GetValue("timeoutread").AsInt();
 			int tnr = parameters.GetValue("timeout").AsInt();
 			// The old port is closed before the new one is created on the same port name.
 			StopDriver();
-			port = new Transmission(portname, baudr, maxBar, data, stop, par, tout, false);
+			port = new Transmission(portname, baudr, maxBaud, dataBits, stop, par, tout, false);
 			timerRead.Interval = tout;
 			TimeoutNoResponse = tnr;
 			// The only driver that reports a connection synchronously from StartDriver.

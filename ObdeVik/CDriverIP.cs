@@ -101,12 +101,12 @@ namespace ObdeVik
 					return; // else continue forever
 
 				byte[] bytes = buf.SubBytes(0, cnt);
-				byte[] sendBytes = null;
+				byte[] receivedBytes = null;
 				if (!bytes.IsNullOrEmpty())
-					sendBytes = bytes.Select(bt => (byte)(bt % 128)).ToArray();
-				OnReceived(sendBytes);
+					receivedBytes = bytes.Select(bt => (byte)(bt % 128)).ToArray();
+				OnReceived(receivedBytes);
 
-				if (HasValidData(sendBytes))
+				if (HasValidData(receivedBytes))
 					BeginReceive();
 			}
 			catch (Exception e)

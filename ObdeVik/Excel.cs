@@ -110,15 +110,15 @@ namespace ObdeVik
                     string content = dgv.GetVal(r.Cells[ i ]);
                     sheet.Cells[ rowNr + 1, i + 1 ] = content;
                 }
-                // Cells 2 to 4 (text, parameter, status word) decide heading and empty rows. A
-                // grid with fewer than five columns throws here.
-                var txt = dgv.GetVal(r.Cells[ 2 ]);
-                var par = dgv.GetVal(r.Cells[ 3 ]);
-                var stW = dgv.GetVal(r.Cells[ 4 ]);
-                // A row with text but no parameter counts as a heading when it has no status word
-                // or its text names a class. Such rows get a bold label and lose the blue fill in
-                // D.
-                if ((!txt.IsNullOrEmpty() && par.IsNullOrEmpty() && ((stW.IsNullOrEmpty() || txt.Contains("Klasse")) || txt.Contains("Class"))))
+                // The parameter, value and comment cells decide heading and empty rows. A grid
+                // with fewer than five columns throws here.
+                var param = dgv.GetVal(r.Cells[ FKonfigViewer.ColIdx.Param ]);
+                var val = dgv.GetVal(r.Cells[ FKonfigViewer.ColIdx.Value ]);
+                var comment = dgv.GetVal(r.Cells[ FKonfigViewer.ColIdx.Comment ]);
+                // A row with a parameter name but no value counts as a heading when it has no
+                // comment or its name names a class. Such rows get a bold label and lose the blue
+                // fill in D.
+                if ((!param.IsNullOrEmpty() && val.IsNullOrEmpty() && ((comment.IsNullOrEmpty() || param.Contains("Klasse")) || param.Contains("Class"))))
                 {
                     row = sheet.Range[ "C" + (rowNr + 1), Type.Missing ];
                     row.Font.Bold = true;
@@ -126,7 +126,7 @@ namespace ObdeVik
                     row.Interior.Color = ExcelColor( white);
                 }
                 // Fully empty rows also lose the blue fill so they read as spacers.
-                if (txt.IsNullOrEmpty() && par.IsNullOrEmpty() && stW.IsNullOrEmpty())
+                if (param.IsNullOrEmpty() && val.IsNullOrEmpty() && comment.IsNullOrEmpty())
                 {
                     row = sheet.Range[ "D" + (rowNr + 1), Type.Missing ];
                     row.Interior.Color = ExcelColor( white);

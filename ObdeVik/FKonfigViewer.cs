@@ -114,13 +114,13 @@ namespace ObdeVik
         /// </summary>
         private void FormatDGV(DataGridView dgv)
         {
-            // Editable values get the BEdit colour. Device values get the BTest colour (cEdit)
+            // Editable values get the BEdit colour. Device values get the BTest colour (cDevice)
             // further down and are locked cell by cell.
             dgv.Columns[ColIdx.Value].DefaultCellStyle.BackColor = BEdit.BackColor;
             Color cNew = Color.White;
             Color cChanged = Color.LimeGreen;
             Color cGrey = Color.LightGray;
-            Color cEdit = BTest.BackColor;
+            Color cDevice = BTest.BackColor;
 
             dgv[ColIdx.Value, 0].Style.BackColor = cNew;
             // Row 5 is the optional description, so it is shown grey instead of the edit colour.
@@ -175,7 +175,7 @@ namespace ObdeVik
                 if(i > 0 && cls.NotNullOrEmpty())
                 {
                     row.Cells[ColIdx.Value].ReadOnly = true;
-                    row.Cells[ColIdx.Value].Style.BackColor = cEdit;
+                    row.Cells[ColIdx.Value].Style.BackColor = cDevice;
                 }
             }
         }

@@ -66,20 +66,20 @@ namespace ObdeVik
             bool firstIsRead = !IsDateTable(t);
             string skipCon = Skip(d.Tag.ToString());
             string notACol = NotAColumn(d.Tag.ToString());
-            for (int dtroi = 0; dtroi < dataTable.Rows.Count; dtroi++)
+            for (int dataRowIdx = 0; dataRowIdx < dataTable.Rows.Count; dataRowIdx++)
             {
                 // Taken before Add: with the new-row placeholder present, Count - 1 is the index
                 // the added row takes.
-                int dgroi = d.Rows.Count - 1;
+                int gridRowIdx = d.Rows.Count - 1;
                 d.Rows.Add();
 
-                Dictionary<string, string> rowdata = dataTable.Rows[ dtroi ].ToDictionary();
+                Dictionary<string, string> rowdata = dataTable.Rows[ dataRowIdx ].ToDictionary();
                 foreach (string col in rowdata.Keys)
                 {
                     int idx = d.GetColumnIndexEquals(col);
                     if (idx >= 0) // is Column
                     {
-                        d.SetVal(idx, dgroi, rowdata[ col ]);
+                        d.SetVal(idx, gridRowIdx, rowdata[ col ]);
                     }
                     else if (col != skipCon)
                     {
@@ -92,20 +92,20 @@ namespace ObdeVik
                                 if (map != null && map.Keys.Contains(cparam)) columnName = map[ cparam ];
                                 idx = d.GetColumnIndexEquals(columnName);
                                 if (idx >= 0)
-                                    d.SetVal(idx, dgroi, dictPars[ cparam ]);
+                                    d.SetVal(idx, gridRowIdx, dictPars[ cparam ]);
                                 else if (createNewColumns)
                                 {
                                     d.CreateStandardColumn(columnName, columnName);
                                     // The newly created column is the last one, so Count - 1
                                     // addresses it.
-                                    d.SetVal(d.Columns.Count - 1, dgroi, dictPars[ cparam ]);
+                                    d.SetVal(d.Columns.Count - 1, gridRowIdx, dictPars[ cparam ]);
                                 }
                             }
                         }
                         else if (createNewColumns && !notACol.Equals(col))
                         {
                             d.CreateStandardColumn(col, col);
-                            d.SetVal(d.Columns.Count - 1, dgroi, rowdata[ col ]);
+                            d.SetVal(d.Columns.Count - 1, gridRowIdx, rowdata[ col ]);
                         }
                     }
                 }
@@ -186,8 +186,8 @@ namespace ObdeVik
             bool firstColIsRead = tag != "C61" && tag != "C76";
             int idxParStart = ColIdxDataStart(d);
             int idxDate = ColIdxDate(d);
-            string tablenamedng = Enum.GetName(typeof(DBTables), t);
-            Main.ui.Job = Main.Get(Label.UPDATING_DATABASE) + tablenamedng;
+            string tablename = Enum.GetName(typeof(DBTables), t);
+            Main.ui.Job = Main.Get(Label.UPDATING_DATABASE) + tablename;
             DataTable databasetable = GetDataTable(t);
 
             Main.CurrentDatabase.DeleteFrom((int)t, Setting.TID + ">=0");
@@ -197,7 +197,6 @@ namespace ObdeVik
                 if (r.Index >= d.Rows.Count - 1) continue;
 
                 int rowIdx = r.Index;
-                string tablename = Enum.GetName(typeof(DBTables), t);
                 // The column count comes from an enum in the ObdeVik namespace named like the
                 // table. If that enum is missing, GetType returns null and this throws.
                 int ncolumns = Enum.GetNames(Type.GetType("ObdeVik." + tablename)).Length;

@@ -38,8 +38,8 @@ public class Sequencer
     int maxWaitTime;
     int timeout;  
 
-    int totalPreDelayTicks;
-    int totalPostDelayTicks;
+    int preDelayMs;
+    int postDelayMs;
     int totalSequenceTicks;
 
     List<byte[]> lcommandos;
@@ -132,8 +132,8 @@ public class Sequencer
         maxWaitTime = 0;
         timeout = 0;
 
-        totalPreDelayTicks = 0;
-        totalPostDelayTicks = 0;
+        preDelayMs = 0;
+        postDelayMs = 0;
 
         lcommandos = new List<byte[]>();
         lreadcommandos = new List<byte[]>();
@@ -201,7 +201,7 @@ public class Sequencer
     private void StartDelayTimer()
     {
         _ = int.TryParse(Main.ui.TB_PreDelay.Text, out int n);
-        totalPreDelayTicks = n;
+        preDelayMs = n;
 
         timerDelay.Start();
     }
@@ -213,7 +213,7 @@ public class Sequencer
     private void StartConnectionTimer()
     {
         _ = int.TryParse(Main.ui.TB_PostDelay.Text, out int n);
-        totalPostDelayTicks = n;
+        postDelayMs = n;
         
         timerConnection.Start();
     }
@@ -234,11 +234,11 @@ public class Sequencer
         // until it goes below zero. For example, 500 gives 400, 300, 200, 100, 0 and -100, so the
         // next line starts after six ticks, about 600 ms. An empty or non-numeric field parses to
         // 0 and starts the line after one tick.
-        totalPreDelayTicks -= timerDelay.Interval;
-        Main.ui.Status = totalPreDelayTicks.ToString();
+        preDelayMs -= timerDelay.Interval;
+        Main.ui.Status = preDelayMs.ToString();
         Application.DoEvents();
 
-        if (totalPreDelayTicks < 0) ProcessNextLine();
+        if (preDelayMs < 0) ProcessNextLine();
         else timerDelay.Start();
     }
     private void TimerWaitForReconnect_Tick(object sender, EventArgs e)
@@ -265,11 +265,11 @@ public class Sequencer
     {
         timerConnection.Stop();
 
-        totalPostDelayTicks -= timerConnection.Interval;
-        Main.ui.Status = totalPostDelayTicks.ToString();
+        postDelayMs -= timerConnection.Interval;
+        Main.ui.Status = postDelayMs.ToString();
         Application.DoEvents();
 
-        if (totalPostDelayTicks < 0) ParseAndExecuteIni(lIni);
+        if (postDelayMs < 0) ParseAndExecuteIni(lIni);
         else timerConnection.Start();
     }
     /// <summary>
@@ -546,8 +546,8 @@ public class Sequencer
         lcommandos.Clear();
 
         // Read
-        string s2 = ExtDictionary.GetValue(dic, INI.ABFRAGESTRING);
-        lcommandos.Add(Commands1107.CreateIdRequest(s2.SubstringFrom("?",true).SubstringTo("!",true)));
+        string idRequest = ExtDictionary.GetValue(dic, INI.ABFRAGESTRING);
+        lcommandos.Add(Commands1107.CreateIdRequest(idRequest.SubstringFrom("?",true).SubstringTo("!",true)));
 
         // Acknowledge
         lcommandos.Add(Commands1107.CreateAcknowledge(BaudrateIdentifier, true));
@@ -556,52 +556,52 @@ public class Sequencer
         lcommandos.Add(Commands1107.CreatePassword(ExtDictionary.GetValue(dic, INI.SETZPASSWORT)));
 
         // ReadOnly?
-        string s1 = ExtDictionary.GetValue(dic, INI.TYPBOX);
+        string commandType = ExtDictionary.GetValue(dic, INI.TYPBOX);
 
-        string commando = ExtDictionary.GetValue(dic, INI.KLAMMERBOX);
+        string bracket = ExtDictionary.GetValue(dic, INI.KLAMMERBOX);
 
-        string s3 = ExtDictionary.GetValue(dic, INI.BEFEHLSBOX);
+        string commandLine = ExtDictionary.GetValue(dic, INI.BEFEHLSBOX);
         // The write block is the tail starting at the last "(", and commandBlock is everything
         // before it. IsWriteEqualsRead later compares that tail with the read-back value.
-        writeBlock = s3.SubstringBackwardFrom("(",false);
-        commandBlock = s3.SubstringTo(writeBlock,true);
+        writeBlock = commandLine.SubstringBackwardFrom("(",false);
+        commandBlock = commandLine.SubstringTo(writeBlock,true);
 
         byte writeCmd = 0;
         byte readCmd = 0;
 
         // Read
-        if (s1 == Commands1107.R1) readCmd = (byte)ASCIIEncoding.ASCII.GetBytes("1")[0];
-        else if (s1 == Commands1107.R3) readCmd = (byte)ASCIIEncoding.ASCII.GetBytes("3")[0];
-        else if (s1 == Commands1107.R5) readCmd = (byte)ASCIIEncoding.ASCII.GetBytes("5")[0];
+        if (commandType == Commands1107.R1) readCmd = (byte)ASCIIEncoding.ASCII.GetBytes("1")[0];
+        else if (commandType == Commands1107.R3) readCmd = (byte)ASCIIEncoding.ASCII.GetBytes("3")[0];
+        else if (commandType == Commands1107.R5) readCmd = (byte)ASCIIEncoding.ASCII.GetBytes("5")[0];
         // Only one of readCmd and writeCmd can be set, because TYPBOX holds a single type.
-        if (readCmd > 0) lcommandos.Add(Commands1107.CreateReadParameter(s3, readCmd));
+        if (readCmd > 0) lcommandos.Add(Commands1107.CreateReadParameter(commandLine, readCmd));
 
         // Write
-        if (s1 == Commands1107.W1) writeCmd = (byte)ASCIIEncoding.ASCII.GetBytes("1")[0];
-        else if (s1 == Commands1107.W3) writeCmd = (byte)ASCIIEncoding.ASCII.GetBytes("3")[0];
-        else if (s1 == Commands1107.W5) writeCmd = (byte)ASCIIEncoding.ASCII.GetBytes("5")[0];
+        if (commandType == Commands1107.W1) writeCmd = (byte)ASCIIEncoding.ASCII.GetBytes("1")[0];
+        else if (commandType == Commands1107.W3) writeCmd = (byte)ASCIIEncoding.ASCII.GetBytes("3")[0];
+        else if (commandType == Commands1107.W5) writeCmd = (byte)ASCIIEncoding.ASCII.GetBytes("5")[0];
         if (writeCmd > 0)
         {
-            lcommandos.Add(Commands1107.CreateWriteParameterFlat(s3, commando, writeCmd));
+            lcommandos.Add(Commands1107.CreateWriteParameterFlat(commandLine, bracket, writeCmd));
             // When KLAMMERBOX is not empty, a P01 password write is added after the parameter
             // write.
-            if (!ExtCollection.IsNullOrEmpty(commando))
+            if (!ExtCollection.IsNullOrEmpty(bracket))
                 lcommandos.Add(Commands1107.CreateWriteParameter("P01", "", ExtDictionary.GetValue(dic, INI.SETZPASSWORT), false, writeCmd));
         }
     }
     private void CreateReadCommandoList(Dictionary<string, string> dic)
     {
         // ReadOnly?
-        string s1 = ExtDictionary.GetValue(dic, INI.TYPBOX);
+        string commandType = ExtDictionary.GetValue(dic, INI.TYPBOX);
         // A read-back sequence is built only for write types with the row's read flag set (for INI
         // files the menu option to read back what was written). Otherwise the list keeps what
         // ProcessNextLine left in it, which is cleared there for each row.
-        if ((s1 == Commands1107.W1 || s1 == Commands1107.W3 || s1 == Commands1107.W5) && (IsIniFileRun ? Main.ui.MU_TO_AutoR3.Checked : ShouldDoRead))
+        if ((commandType == Commands1107.W1 || commandType == Commands1107.W3 || commandType == Commands1107.W5) && (IsIniFileRun ? Main.ui.MU_TO_AutoR3.Checked : ShouldDoRead))
         {
             lreadcommandos.Clear();
             // Read
-            string s2 = ExtDictionary.GetValue(dic, INI.ABFRAGESTRING);
-            lreadcommandos.Add(Commands1107.CreateIdRequest(s2.SubstringFrom("?",true).SubstringTo("!",true)));
+            string idRequest = ExtDictionary.GetValue(dic, INI.ABFRAGESTRING);
+            lreadcommandos.Add(Commands1107.CreateIdRequest(idRequest.SubstringFrom("?",true).SubstringTo("!",true)));
             // Acknowledge
             lreadcommandos.Add(Commands1107.CreateAcknowledge(BaudrateIdentifier, true));
             // Login
@@ -617,11 +617,11 @@ public class Sequencer
         // Without a connection type key, the current connection is used as it is.
         if (!dic.ContainsKey(INI.CONNECTIONTYPE)) return true;
 
-        string s1 = ExtDictionary.GetValue(dic, INI.CONNECTIONTYPE);
-        _ = Enum.TryParse(s1, out ConnectionType ct);
+        string typeText = ExtDictionary.GetValue(dic, INI.CONNECTIONTYPE);
+        _ = Enum.TryParse(typeText, out ConnectionType ct);
         // A numeric value overrides the enum name parse. For example, "2" is cast directly to
         // ConnectionType 2.
-        if (int.TryParse(s1, out int n)) ct = (ConnectionType)n;
+        if (int.TryParse(typeText, out int n)) ct = (ConnectionType)n;
 
         bool same = Main.connection.Driver.ConnectionType == ct;
         string connection_name = ExtDictionary.GetValue(dic, INI.CONFIGNAME);

@@ -34,7 +34,7 @@ namespace ObdeVik
         /// <summary>
         /// TotalDelay [in ms].
         /// </summary>
-        private int totalDelayTicks;
+        private int delayMs;
         /// <summary>
         /// steuert die Funktionsaufrufe des ausgewählten Menüpunkte ab.
         /// </summary>
@@ -149,9 +149,9 @@ namespace ObdeVik
             // Counts down in 100 ms steps and fires once the rest drops below zero. A delay of
             // 2000 therefore fires on the 21st tick, after about 2.1 s. The timer is stopped
             // during the handler, so ticks never overlap.
-            totalDelayTicks -= timerDelay.Interval;
-            Main.ui.Status = totalDelayTicks.ToString();
-            if (totalDelayTicks < 0)
+            delayMs -= timerDelay.Interval;
+            Main.ui.Status = delayMs.ToString();
+            if (delayMs < 0)
             {
                 if(Main.ui.MU_TO_UsePPS.Checked)
                     ProcessNextWithPPS();
@@ -165,7 +165,7 @@ namespace ObdeVik
 
         void StartDelayTimer(int delay = 2000)
         {
-            totalDelayTicks = delay;
+            delayMs = delay;
             timerDelay.Start();
         }
         /// <summary>
@@ -527,12 +527,12 @@ namespace ObdeVik
             // The date box is filled from the first Time1107 and the time box from the second;
             // DTNTicks keeps the shown time for the read-back check in FinishExecution.
             dt = dt.AddSeconds((int)NUDOffset.Value);
-            Time1107 tMin = new Time1107(dt, 7, false);
-            Time1107 tMax = new Time1107(dt, 7, true);
+            Time1107 dateValue = new Time1107(dt, 7, false);
+            Time1107 timeValue = new Time1107(dt, 7, true);
 
-            TB_Date.Text = tMin.Value;
-            TB_Time.Text = tMax.Value;
-            DTNTicks = tMax.DTValue.Ticks;
+            TB_Date.Text = dateValue.Value;
+            TB_Time.Text = timeValue.Value;
+            DTNTicks = timeValue.DTValue.Ticks;
 
             Application.DoEvents();
         }

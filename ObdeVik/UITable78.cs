@@ -93,12 +93,12 @@ namespace ObdeVik
 
         private void B_Write_Click(object sender, EventArgs e)
         {
-            var black = new List<string> { ZDUE.C78 };
+            var classIDs = new List<string> { ZDUE.C78 };
             // Collects the shown class 78 field values from P_Class78Values into a single string
             // for the write sequence.
-            var by_name = ZDUE.TextboxesToDataDictionary(P_Class78Values, ZDUE.ClassID.C78).ValuesToString();
-            var white = new List<string> { by_name };
-            Main.parser1107.StartSequence(Parser1107.Sequences.WRITECLASS, black, white, block_id: "P01");
+            var data78 = ZDUE.TextboxesToDataDictionary(P_Class78Values, ZDUE.ClassID.C78).ValuesToString();
+            var classdata = new List<string> { data78 };
+            Main.parser1107.StartSequence(Parser1107.Sequences.WRITECLASS, classIDs, classdata, block_id: "P01");
         }
 
         private void B_Toggle_Click(object sender, EventArgs e)
@@ -112,10 +112,10 @@ namespace ObdeVik
         {
             // True when the box is at full height. The two heights differ by 525 − 417 = 108
             // pixels, which is three 36-pixel rows, the rows from l11 to l13.
-            var new_height = this.GB_Class78.Size.Height == H_BIG;
-            ZDUE.HideReserved(this.TLPClass78, !new_height);
+            var isFullHeight = this.GB_Class78.Size.Height == H_BIG;
+            ZDUE.HideReserved(this.TLPClass78, !isFullHeight);
             // Switches between H_SMALL, which is also the designer start height, and H_BIG.
-            this.GB_Class78.Size = new Size(this.GB_Class78.Size.Width, new_height ? H_SMALL : H_BIG);
+            this.GB_Class78.Size = new Size(this.GB_Class78.Size.Width, isFullHeight ? H_SMALL : H_BIG);
         }
 
         #region TextChanged

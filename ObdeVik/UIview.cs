@@ -787,10 +787,10 @@ namespace ObdeVik
                         var dic = new SortedDictionary<string, string>();
                         var dic1 = GetClassParameterDic(dataDic.GetValue(classStr), isFromDB);
 
-                        var name = ZDUE.TextboxesToDataDictionary(ctrl, classId).ValuesToString();
+                        var classData = ZDUE.TextboxesToDataDictionary(ctrl, classId).ValuesToString();
                         // The first row of each class is its full ID together with the joined
                         // values of its controls.
-                        dic.Add(ZDUE.FullClassIDFromEnum(classId), name);
+                        dic.Add(ZDUE.FullClassIDFromEnum(classId), classData);
                         if (addSingleParameter)
                         {
                             foreach (string key in dic1.Keys)

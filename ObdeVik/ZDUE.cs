@@ -1451,13 +1451,13 @@ namespace ObdeVik
 		}
 
 
-		public static void HideReserved(this Control c, bool hide)
+		public static void HideReserved(this Control c, bool show)
 		{
 			// A control is affected when its text starts with "reserv" or it is a read-only
-			// TextBox. Its Visible property is set to hide as passed, so true shows these controls
+			// TextBox. Its Visible property is set to show as passed, so true shows these controls
 			// and false hides them.
-			if (c.Text.ToLower().StartsWith("reserv") || (c.GetType() == typeof(TextBox) && ((TextBox)c).ReadOnly)) c.Visible = hide;
-			foreach (Control i in c.Controls) HideReserved(i, hide);
+			if (c.Text.ToLower().StartsWith("reserv") || (c.GetType() == typeof(TextBox) && ((TextBox)c).ReadOnly)) c.Visible = show;
+			foreach (Control i in c.Controls) HideReserved(i, show);
 		}
 
 		public static void Check(DataGridView d, int colIdxStart)
