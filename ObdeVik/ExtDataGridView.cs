@@ -1387,17 +1387,17 @@ namespace ObdeVik
                 colText.ReadOnly = true;
                 dgv.Columns.Add(colText);
             }
-            using (DataGridViewComboBoxColumn comboBoxFont = new DataGridViewComboBoxColumn())
+            using (DataGridViewComboBoxColumn colForm = new DataGridViewComboBoxColumn())
             {
-                comboBoxFont.Name = "Form" + Guid.NewGuid().ToString();
+                colForm.Name = "Form" + Guid.NewGuid().ToString();
                 // The items are names of MarkerStyle members. Each row's cell is set with
                 // Enum.GetName, so the stored name must be among these items.
-                comboBoxFont.Items.AddRange(new object[] { "Circle", "Cross", "Diamond", "None", "Triangle", "Square", "Star10", "Star4", "Star5", "Star6" });
-                comboBoxFont.HeaderText = "Form";
-                comboBoxFont.Width = 65;
-                comboBoxFont.Resizable = DataGridViewTriState.False;
-                comboBoxFont.SortMode = DataGridViewColumnSortMode.NotSortable;
-                dgv.Columns.Add(comboBoxFont);
+                colForm.Items.AddRange(new object[] { "Circle", "Cross", "Diamond", "None", "Triangle", "Square", "Star10", "Star4", "Star5", "Star6" });
+                colForm.HeaderText = "Form";
+                colForm.Width = 65;
+                colForm.Resizable = DataGridViewTriState.False;
+                colForm.SortMode = DataGridViewColumnSortMode.NotSortable;
+                dgv.Columns.Add(colForm);
             }
 
             int rowToColor;
@@ -1495,15 +1495,15 @@ namespace ObdeVik
         {
             if (dgv == null) return;
             // 28 pixels are added over the rows' total height for header and border.
-            int notReadMe = dgv.Rows.GetRowsHeight(DataGridViewElementStates.None) + 28;
+            int height = dgv.Rows.GetRowsHeight(DataGridViewElementStates.None) + 28;
             // verschärfe Kante, dass keine vertikale Scrollbar displayed wird
             if (dgv.Parent != null)
             {
                 // The height is capped at 18 pixels less than the parent, so the grid fits inside
                 // the parent.
-                if (notReadMe > dgv.Parent.Height - 18) notReadMe = dgv.Parent.Height - 18;
+                if (height > dgv.Parent.Height - 18) height = dgv.Parent.Height - 18;
             }
-            dgv.Size = new Size(dgv.Width, notReadMe);
+            dgv.Size = new Size(dgv.Width, height);
         }
 
         /// <summary>
@@ -1552,22 +1552,22 @@ namespace ObdeVik
         {
             if (dgv == null) return;
             // The width is the sum of all column widths plus 3 pixels for the border.
-            int notReadMe1 = dgv.Columns.GetColumnsWidth(DataGridViewElementStates.None) + 3;
-            int notReadMe2 = dgv.Rows.GetRowsHeight(DataGridViewElementStates.None) + 28;
+            int width = dgv.Columns.GetColumnsWidth(DataGridViewElementStates.None) + 3;
+            int height = dgv.Rows.GetRowsHeight(DataGridViewElementStates.None) + 28;
             // verschärfe Kante, dass keine vertikale Scrollbar displayed wird
             if (dgv.Parent != null)
             {
-                if (notReadMe2 > dgv.Parent.Height - 18)
+                if (height > dgv.Parent.Height - 18)
                 {
-                    notReadMe2 = dgv.Parent.Height - 18;
+                    height = dgv.Parent.Height - 18;
                     // When the height is capped, a vertical scrollbar appears, so the width grows
                     // by 18 to keep the columns uncovered.
-                    notReadMe1 += 18; // vertikale Scrollbar
+                    width += 18; // vertikale Scrollbar
                 }
             }
             // noSpace takes 24 pixels off the height.
-            if (noSpace) dgv.Size = new Size(notReadMe1, notReadMe2 - 24);
-            else dgv.Size = new Size(notReadMe1, notReadMe2);
+            if (noSpace) dgv.Size = new Size(width, height - 24);
+            else dgv.Size = new Size(width, height);
         }
 
         /// <summary>
@@ -1629,11 +1629,11 @@ namespace ObdeVik
                     using (var fenster = new Form())
                     {
                         fenster.Text = dgv.Columns[e.ColumnIndex].HeaderText;
-                        using (var sb = new WebBrowser())
+                        using (var browser = new WebBrowser())
                         {
-                            sb.Dock = DockStyle.Fill;
-                            fenster.Controls.Add(sb);
-                            sb.DocumentText = val.ToString();
+                            browser.Dock = DockStyle.Fill;
+                            fenster.Controls.Add(browser);
+                            browser.DocumentText = val.ToString();
                             fenster.StartPosition = FormStartPosition.CenterScreen;
                             fenster.Size = new Size(640, 700);
                             fenster.ShowDialog();

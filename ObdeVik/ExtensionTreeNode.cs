@@ -651,12 +651,12 @@ namespace ObdeVik
                     return;
             }
 
-            string oldRest = node.GetNodeValue();
+            string nodeValue = node.GetNodeValue();
             Dictionary<string, string> dic = node.GetNodeAttributes();
 
             if (key == node.ToolTipText)
             {
-                oldRest = value;
+                nodeValue = value;
             }
             else if (dic.ContainsKey(key))
             {
@@ -670,9 +670,9 @@ namespace ObdeVik
                 dic.Add(key, value);
             }
 
-            node.Text = XmlIO.CreateNodeText2(node.ToolTipText, dic, oldRest);
-            if (!string.IsNullOrEmpty(oldRest))
-                dic.Add(node.ToolTipText, oldRest);
+            node.Text = XmlIO.CreateNodeText2(node.ToolTipText, dic, nodeValue);
+            if (!string.IsNullOrEmpty(nodeValue))
+                dic.Add(node.ToolTipText, nodeValue);
             node.Tag = dic;
         }
 

@@ -306,19 +306,19 @@ namespace ObdeVik
             string content = FileIO.ReadAsString(filepathLNK);
             // The shortcut target is read as plain text: the part after the first "DATA" marker,
             // from the next NUL up to the NUL after that.
-            string pathOfDirOrFile6 = content.SubstringFrom("DATA", true).SubstringFrom("\0", true).SubstringTo("\0", true);
+            string targetPath = content.SubstringFrom("DATA", true).SubstringFrom("\0", true).SubstringTo("\0", true);
 
             if (onlyDirectories)
                 {
                 // Only a target that exists as a folder and not as a file is returned; anything
                 // else gives "", which AddPathNode treats as "add no node".
-                if (!FileIO.Exists(pathOfDirOrFile6) && FileIO.ExistsDir(pathOfDirOrFile6))
-                    return pathOfDirOrFile6;
+                if (!FileIO.Exists(targetPath) && FileIO.ExistsDir(targetPath))
+                    return targetPath;
                 else
                     return "";
                 }
             else
-                return pathOfDirOrFile6;
+                return targetPath;
             }
 
 

@@ -374,8 +374,8 @@ namespace ObdeVik
                     // 1252 text before parsing again. If both attempts fail, an empty document
                     // with no DocumentElement is returned, not null, so callers that read
                     // DocumentElement get a NullReferenceException.
-                    string utfStr = buffer.AsString1252();
-                    xdoc.LoadXml(utfStr);
+                    string text1252 = buffer.AsString1252();
+                    xdoc.LoadXml(text1252);
                     return xdoc;
                 }
                 catch {}
