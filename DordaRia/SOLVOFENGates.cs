@@ -1091,9 +1091,9 @@ namespace DordaRia
         public static bool GetDBResponseIsGateEditableWI(MySqlDataReader myReader, string username, string sessionID,
                                                         out string lockingUser,out string query,out int count,out bool gateIsOnline, out string servingNode ,bool multiple)
         {
-            int lockedForEdit = 0, onlineTime = 0;
+            int lockedForEdit = 0, gateStatus = 0;
             bool foundAndEditable = true;
-            string GatEdited=null,GT_LockedByUser=null,sqlDate2=null,sqlDate3=null;
+            string gateName=null,GT_LockedByUser=null,serverTime=null,lockExpiry=null;
             lockingUser = null;
             gateIsOnline=false;
             servingNode = null;
@@ -1111,11 +1111,11 @@ namespace DordaRia
                     {
                         try
                         {
-                            GatEdited = myReader.GetString(columIDIsGateEditableWI[1]);
+                            gateName = myReader.GetString(columIDIsGateEditableWI[1]);
                         }
                         catch
                         {
-                            GatEdited = "";
+                            gateName = "";
                         }
                         try
                         {
@@ -1141,23 +1141,23 @@ namespace DordaRia
                         }
                         try
                         {
-                            sqlDate3 = myReader.GetString(columIDIsGateEditableWI[5]);
+                            lockExpiry = myReader.GetString(columIDIsGateEditableWI[5]);
                         }
                         catch
                         {
-                            sqlDate3 = "";
+                            lockExpiry = "";
                         }
                         try
                         {
-                            sqlDate2 = myReader.GetString(columIDIsGateEditableWI[6]);
+                            serverTime = myReader.GetString(columIDIsGateEditableWI[6]);
                         }
                         catch
                         {
-                            sqlDate2 = "";
+                            serverTime = "";
                         }
                         try
                         {
-                            onlineTime = System.Convert.ToInt32(myReader.GetString(columIDIsGateEditableWI[7]));
+                            gateStatus = System.Convert.ToInt32(myReader.GetString(columIDIsGateEditableWI[7]));
                         }
                         catch
                         {
@@ -1169,14 +1169,14 @@ namespace DordaRia
                         catch
                         {
                         }
-                        if (onlineTime>0) gateIsOnline = true;
+                        if (gateStatus>0) gateIsOnline = true;
                         if (count++ > 0)
                         {
                             lockQuery.Append("OR");
                         }
-                        lockQuery.Append("`GT_Name`='" + escapeValue(GatEdited) + "'");
+                        lockQuery.Append("`GT_Name`='" + escapeValue(gateName) + "'");
                         if (lockedForEdit != 0 && !GT_LockedByUser.Equals(username+"_"+sessionID) &&
-                            sqlDate3.CompareTo(sqlDate2)>=0)
+                            lockExpiry.CompareTo(serverTime)>=0)
                         {                            
                             lockingUser = GT_LockedByUser;
                             foundAndEditable = false;

@@ -164,10 +164,10 @@ namespace DordaRia
         /// <returns>True, iff all ids to be edited are editable.</returns>
         public static bool GetDBResponseIsTCEditableWI(MySqlDataReader myReader, string username, string sessionID, out string lockingUser, out string query, out int count, bool multiple)
         {
-            int timeSinceLastEdit = 0;
+            int lockedForEdit = 0;
             bool notLocked = true;
 
-            string timeOfEdit = null;
+            string lockExpiry = null;
             string userEdit = null;
             string tc_Name = null;
             string now = null;
@@ -195,7 +195,7 @@ namespace DordaRia
                         {
                             // A NULL or unreadable value keeps the previous row's value, since the
                             // catch leaves it unchanged.
-                            timeSinceLastEdit = Convert.ToInt32(myReader.GetString(SOLVOFENTimmingclass.columIDIsTCEditableWI[2]));
+                            lockedForEdit = Convert.ToInt32(myReader.GetString(SOLVOFENTimmingclass.columIDIsTCEditableWI[2]));
                         }
                         catch
                         {
@@ -221,11 +221,11 @@ namespace DordaRia
 
                         try
                         {
-                            timeOfEdit = myReader.GetString(SOLVOFENTimmingclass.columIDIsTCEditableWI[5]);
+                            lockExpiry = myReader.GetString(SOLVOFENTimmingclass.columIDIsTCEditableWI[5]);
                         }
                         catch
                         {
-                            timeOfEdit = "";
+                            lockExpiry = "";
                         }
                         try
                         {
@@ -242,7 +242,7 @@ namespace DordaRia
                         // The ISO datetime strings compare correctly as text. Example: locked at
                         // 10:00:00, expiry 10:01:00, now 10:00:30 gives expiry >= now, so still
                         // locked.
-                        if (timeSinceLastEdit != 0 && (!userEdit.Equals(username + "_" + sessionID) && timeOfEdit.CompareTo(now) >= 0))
+                        if (lockedForEdit != 0 && (!userEdit.Equals(username + "_" + sessionID) && lockExpiry.CompareTo(now) >= 0))
                         {
                             lockingUser = userEdit;
                             notLocked = false;
@@ -377,14 +377,14 @@ namespace DordaRia
                     {
                         try
                         {
-                            string TC_NAME = myReader.GetString("TC_Name");
+                            string column = myReader.GetString("TC_Name");
                             // A row failing on TC_ID after its name is written leaves an unpaired
                             // name.
-                            if (count++ > 0) jsArray.Append(",\"" + JsString(TC_NAME) + "\"");
-                            else jsArray.Append("\"" + JsString(TC_NAME) + "\"");
-                            TC_NAME = myReader.GetString("TC_ID");
-                            if (count++ > 0) jsArray.Append(",\"" + JsString(TC_NAME) + "\"");
-                            else jsArray.Append("\"" + JsString(TC_NAME) + "\"");
+                            if (count++ > 0) jsArray.Append(",\"" + JsString(column) + "\"");
+                            else jsArray.Append("\"" + JsString(column) + "\"");
+                            column = myReader.GetString("TC_ID");
+                            if (count++ > 0) jsArray.Append(",\"" + JsString(column) + "\"");
+                            else jsArray.Append("\"" + JsString(column) + "\"");
                         }
                         catch {}
                     }

@@ -126,13 +126,13 @@ namespace DordaRia
             String valuePair = "";
             int conditionCount = 0;
 
-            bool idFilterExists1 = false;
-            bool idFilterExits2 = false;
+            bool timeFilterExists1 = false;
+            bool timeFilterExists2 = false;
             // Presence is decided on the raw input, before escaping.
             if (timeFilter1 != null && timeFilter1.Length > 0)
-                idFilterExists1 = true;
+                timeFilterExists1 = true;
             if (timeFilter2 != null && timeFilter2.Length > 0)
-                idFilterExits2 = true;
+                timeFilterExists2 = true;
             timeFilter1 = EscapeValue(timeFilter1);
             timeFilter2 = EscapeValue(timeFilter2);
 
@@ -151,17 +151,17 @@ namespace DordaRia
                         // both inclusive, replaces it.
                         if (i == 0)
                         {
-                            if (idFilterExists1) //set time filter if given
+                            if (timeFilterExists1) //set time filter if given
                             {
                                 query.Append(columID[i] + " >= '" + timeFilter1 + "'");
                             }
-                            if (idFilterExits2) //set time filter if given
+                            if (timeFilterExists2) //set time filter if given
                             {
-                                if (idFilterExists1)
+                                if (timeFilterExists1)
                                     query.Append(" And ");
                                 query.Append(columID[i] + " <= '" + timeFilter2 + "'");
                             }
-                            if (!idFilterExists1 && !idFilterExits2) //else if no time filter was given -> search for like value
+                            if (!timeFilterExists1 && !timeFilterExists2) //else if no time filter was given -> search for like value
                             {
                                 query.Append(columID[i] + " LIKE '%" + valuePair + "%'");
                             }
@@ -181,15 +181,15 @@ namespace DordaRia
                     {
                         if (i == 0)
                         {
-                            if (idFilterExists1)
+                            if (timeFilterExists1)
                             {
                                 query.Append(" And " + columID[i] + " >= '" + timeFilter1 + "'");
                             }
-                            if (idFilterExits2)
+                            if (timeFilterExists2)
                             {
                                 query.Append(" And " + columID[i] + " <= '" + timeFilter2 + "'");
                             }
-                            if (!idFilterExists1 && !idFilterExits2)
+                            if (!timeFilterExists1 && !timeFilterExists2)
                             {
                                 query.Append(" And " + columID[i] + " LIKE '%" + valuePair + "%'");
                             }

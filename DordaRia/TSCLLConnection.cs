@@ -134,7 +134,7 @@ namespace DordaRia
             string tmpLLName = null;
             string tmpLLLockedByUser = null;
             string tmpServerTime = null;
-            string tmpllLockedSince = null;
+            string tmpLLLockExpiry = null;
 
             LL_GateName1 = "";
             LL_GateName2 = "";
@@ -165,10 +165,10 @@ namespace DordaRia
                         catch { tmpLLLockedByUser = ""; }
                         // Overwritten on the next line; only the lock time plus one minute is
                         // compared.
-                        try { tmpllLockedSince = myReader.GetString(columIDIsLLEditableWI[4]); }
+                        try { tmpLLLockExpiry = myReader.GetString(columIDIsLLEditableWI[4]); }
                         catch { }
-                        try { tmpllLockedSince = myReader.GetString(columIDIsLLEditableWI[5]); }
-                        catch { tmpllLockedSince = ""; }
+                        try { tmpLLLockExpiry = myReader.GetString(columIDIsLLEditableWI[5]); }
+                        catch { tmpLLLockExpiry = ""; }
                         try { tmpServerTime = myReader.GetString(columIDIsLLEditableWI[6]); }
                         catch { tmpServerTime = ""; }
                         try { tmpLLIsOnline = Convert.ToInt32(myReader.GetString(columIDIsLLEditableWI[7])); }
@@ -192,7 +192,7 @@ namespace DordaRia
                         // minute old. For example, locked at 10:00:00 gives 10:01:00, which is >=
                         // server time 10:00:30, so the row is still blocked; at 10:01:05 it is
                         // free again.
-                        if (tmpLLEditLock != 0 && tmpLLLockedByUser.Equals(username + "_" + sessionID) == false && tmpllLockedSince.CompareTo(tmpServerTime) >= 0)
+                        if (tmpLLEditLock != 0 && tmpLLLockedByUser.Equals(username + "_" + sessionID) == false && tmpLLLockExpiry.CompareTo(tmpServerTime) >= 0)
                         {
                             lockingUser = tmpLLLockedByUser;
                             isEditable = false;
