@@ -120,8 +120,8 @@ namespace BELRILIO
         private OnIptConnectionOpenResponse_Delegate OnIptConnectionOpenResponseQueueEvent;
         private OnIptConnectionCloseRequest_Delegate OnIptConnectionCloseRequestQueueEvent;
         private OnIptConnectionCloseResponse_Delegate OnIptConnectionCloseResponseQueueEvent;
-		private OnIptPushTargetNameListRequestDelegate OnIptPushTargetNameListRequested_QueueEvent;
-		private OnIptPushTargetNameListResponseDelegate OnIptPushTargetNameListResponsed_QueueEvent;
+		private OnIptPushTargetNameListRequestDelegate OnIptPushTargetNameListRequestQueueEvent;
+		private OnIptPushTargetNameListResponseDelegate OnIptPushTargetNameListResponseQueueEvent;
 		private OnIptPushDataTransferRequestDelegate OnIptPushDataTransferRequestQueueEvent;
 		private OnIptPushDataTransferResponseDelegate OnIptPushDataTransferResponseQueueEvent;
 		private OnIptPushChannelCloseRequestDelegate OnIptPushChannelCloseRequestQueueEvent;
@@ -463,17 +463,17 @@ namespace BELRILIO
 		public event OnIptPushTargetNameListRequestDelegate OnIptPushTargetNameListRequested
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { OnIptPushTargetNameListRequested_QueueEvent += value; }
+			add { OnIptPushTargetNameListRequestQueueEvent += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { OnIptPushTargetNameListRequested_QueueEvent -= value; }
+			remove { OnIptPushTargetNameListRequestQueueEvent -= value; }
 		}
 
 		public event OnIptPushTargetNameListResponseDelegate OnIptPushTargetNameListResponsed
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { OnIptPushTargetNameListResponsed_QueueEvent += value; }
+			add { OnIptPushTargetNameListResponseQueueEvent += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { OnIptPushTargetNameListResponsed_QueueEvent -= value; }
+			remove { OnIptPushTargetNameListResponseQueueEvent -= value; }
 		}
 
 		public event OnIptPushDataTransferRequestDelegate OnIptPushDataTransferRequest
@@ -1400,8 +1400,8 @@ namespace BELRILIO
 				}
 			}
 
-			if (OnIptPushTargetNameListResponsed_QueueEvent != null)
-				OnIptPushTargetNameListResponsed_QueueEvent (this, msg, msg.Header.Sequence);   
+			if (OnIptPushTargetNameListResponseQueueEvent != null)
+				OnIptPushTargetNameListResponseQueueEvent (this, msg, msg.Header.Sequence);   
 		}
 
 		//*******************************************************************************
@@ -1420,8 +1420,8 @@ namespace BELRILIO
 				}
 			}
 
-			if (OnIptPushTargetNameListRequested_QueueEvent != null)
-				OnIptPushTargetNameListRequested_QueueEvent (this, msg.pushTargetNameListFilter.targetName, msg.pushTargetNameListFilter.account, msg.pushTargetNameListFilter.number, msg.pushTargetNameListFilter.version, msg.pushTargetNameListFilter.deviceId, msg.Header.Sequence);   
+			if (OnIptPushTargetNameListRequestQueueEvent != null)
+				OnIptPushTargetNameListRequestQueueEvent (this, msg.pushTargetNameListFilter.targetName, msg.pushTargetNameListFilter.account, msg.pushTargetNameListFilter.number, msg.pushTargetNameListFilter.version, msg.pushTargetNameListFilter.deviceId, msg.Header.Sequence);   
 		}
 
 		//*******************************************************************************

@@ -27,20 +27,20 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            // Field errors are summed rather than stopping the decode, so a nonzero result only
-            // says that some field failed. Later fields still try to read from the queue.
-            int error = 0;
+            // The fields' byte counts are summed; a field that fails adds 0 rather than stopping
+            // the decode, and later fields still try to read from the queue.
+            int byteCount = 0;
             // Fields are read in the same order that Encode writes them. Reordering either side
             // shifts every field after the change.
-            error += IPTLink.Decode(dataQ);
-            error += TracerouteIndex.Decode(dataQ);
-            error += HopCounter.Decode(dataQ);
-            error += PushChannelNumber.Decode(dataQ);
-            return error;
+            byteCount += IPTLink.Decode(dataQ);
+            byteCount += TracerouteIndex.Decode(dataQ);
+            byteCount += HopCounter.Decode(dataQ);
+            byteCount += PushChannelNumber.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             // A header passed in through a constructor is reused, so its sequence is kept and only
             // Command and Len are replaced.
@@ -56,12 +56,12 @@ namespace BELRILIO.Device
             // Header.Len counts only the body fields after the header, never the header itself. It
             // must be set before Header.Encode, because the header goes into the queue first.
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += IPTLink.Encode(dataQ);
-            error += TracerouteIndex.Encode(dataQ);
-            error += HopCounter.Encode(dataQ);
-            error += PushChannelNumber.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += IPTLink.Encode(dataQ);
+            byteCount += TracerouteIndex.Encode(dataQ);
+            byteCount += HopCounter.Encode(dataQ);
+            byteCount += PushChannelNumber.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -85,14 +85,14 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += TracerouteIndex.Decode(dataQ);
-            error += HopCounter.Decode(dataQ);
-            return error;
+            int byteCount = 0;
+            byteCount += TracerouteIndex.Decode(dataQ);
+            byteCount += HopCounter.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
@@ -100,10 +100,10 @@ namespace BELRILIO.Device
             len += I2.Size();
             len += I2.Size();
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += TracerouteIndex.Encode(dataQ);
-            error += HopCounter.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += TracerouteIndex.Encode(dataQ);
+            byteCount += HopCounter.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -124,22 +124,21 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            // There is no body to read, so this decode never consumes bytes and never reports an
-            // error.
-            int error = 0;
-            return error;
+            // There is no body to read, so this decode never consumes bytes and returns 0.
+            int byteCount = 0;
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
             Header.Command = 0xa006;
             // This request has no body, so the length is zero and only the header is sent.
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -165,19 +164,19 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
 
             // The maximum lengths here are 62 for account, 30 for password, 79 for number and 255
             // for description. The filter and entry types use the same limits for the same fields.
-            error += ExtractString(dataQ, ref account, 62, false); 
-            error += ExtractString(dataQ, ref password, 30, false); 
-            error += ExtractString(dataQ, ref number, 79, false); 
-            error += ExtractString(dataQ, ref description, 255, false); 
-            return error;
+            byteCount += ExtractString(dataQ, ref account, 62, false); 
+            byteCount += ExtractString(dataQ, ref password, 30, false); 
+            byteCount += ExtractString(dataQ, ref number, 79, false); 
+            byteCount += ExtractString(dataQ, ref description, 255, false); 
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
@@ -189,12 +188,12 @@ namespace BELRILIO.Device
             len += StringSize(number); 
             len += StringSize(description); 
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += EncodeString(dataQ, account); 
-            error += EncodeString(dataQ, password); 
-            error += EncodeString(dataQ, number); 
-            error += EncodeString(dataQ, description); 
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += EncodeString(dataQ, account); 
+            byteCount += EncodeString(dataQ, password); 
+            byteCount += EncodeString(dataQ, number); 
+            byteCount += EncodeString(dataQ, description); 
+            return byteCount;
         }
      }
 
@@ -215,19 +214,19 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            return error;
+            int byteCount = 0;
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
             Header.Command = 0xa007;
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -250,22 +249,22 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += time.Decode(dataQ);
-            return error;
+            int byteCount = 0;
+            byteCount += time.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
             Header.Command = 0x2007;
             len += I4.Size();
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += time.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += time.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -290,17 +289,17 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += ExtractString(dataQ, ref targetName,255, false); 
+            int byteCount = 0;
+            byteCount += ExtractString(dataQ, ref targetName,255, false); 
             // The target name must be read first, because the fixed-size fields come after a
             // string of varying length.
-            error += maxPacketSize.Decode(dataQ);
-            error += maxWindowSize.Decode(dataQ);
-            return error;
+            byteCount += maxPacketSize.Decode(dataQ);
+            byteCount += maxWindowSize.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
@@ -309,11 +308,11 @@ namespace BELRILIO.Device
             len += I2.Size();
             len += I1.Size();
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += EncodeString(dataQ, targetName); 
-            error += maxPacketSize.Encode(dataQ);
-            error += maxWindowSize.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += EncodeString(dataQ, targetName); 
+            byteCount += maxPacketSize.Encode(dataQ);
+            byteCount += maxWindowSize.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -336,14 +335,14 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += response.Decode(dataQ);
-            error += channelNumber.Decode(dataQ);
-            return error;
+            int byteCount = 0;
+            byteCount += response.Decode(dataQ);
+            byteCount += channelNumber.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
@@ -353,10 +352,10 @@ namespace BELRILIO.Device
             len += I4.Size();
             len += I1.Size();
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += response.Encode(dataQ);
-            error += channelNumber.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += response.Encode(dataQ);
+            byteCount += channelNumber.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -379,22 +378,22 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += ExtractString(dataQ, ref targetName,255, false); 
-            return error;
+            int byteCount = 0;
+            byteCount += ExtractString(dataQ, ref targetName,255, false); 
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
             Header.Command = 0xc006;
             len += StringSize(targetName); 
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += EncodeString(dataQ, targetName); 
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += EncodeString(dataQ, targetName); 
+            return byteCount;
         }
      }
 
@@ -418,14 +417,14 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += response.Decode(dataQ);
-            error += ExtractString(dataQ, ref targetName,255, false); 
-            return error;
+            int byteCount = 0;
+            byteCount += response.Decode(dataQ);
+            byteCount += ExtractString(dataQ, ref targetName,255, false); 
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
@@ -433,10 +432,10 @@ namespace BELRILIO.Device
             len += I1.Size();
             len += StringSize(targetName); 
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += response.Encode(dataQ);
-            error += EncodeString(dataQ, targetName); 
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += response.Encode(dataQ);
+            byteCount += EncodeString(dataQ, targetName); 
+            return byteCount;
         }
      }
 
@@ -459,23 +458,23 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += ExtractString(dataQ, ref targetName,255, false); 
-            error += ExtractString(dataQ, ref account, 62, false); 
-            error += ExtractString(dataQ, ref number, 79, false); 
-            error += ExtractString(dataQ, ref version, 19, false); 
-            error += ExtractString(dataQ, ref deviceId, 19, false); 
-            return error;
+            int byteCount = 0;
+            byteCount += ExtractString(dataQ, ref targetName,255, false); 
+            byteCount += ExtractString(dataQ, ref account, 62, false); 
+            byteCount += ExtractString(dataQ, ref number, 79, false); 
+            byteCount += ExtractString(dataQ, ref version, 19, false); 
+            byteCount += ExtractString(dataQ, ref deviceId, 19, false); 
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += EncodeString(dataQ, targetName); 
-            error += EncodeString(dataQ, account); 
-            error += EncodeString(dataQ, number); 
-            error += EncodeString(dataQ, version); 
-            error += EncodeString(dataQ, deviceId); 
-            return error;
+            int byteCount = 0;
+            byteCount += EncodeString(dataQ, targetName); 
+            byteCount += EncodeString(dataQ, account); 
+            byteCount += EncodeString(dataQ, number); 
+            byteCount += EncodeString(dataQ, version); 
+            byteCount += EncodeString(dataQ, deviceId); 
+            return byteCount;
         }
         /// <summary>
         /// This must stay in step with Encode, since the enclosing message uses it as its header
@@ -509,13 +508,13 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += pushTargetNameListFilter.Decode(dataQ);
-            return error;
+            int byteCount = 0;
+            byteCount += pushTargetNameListFilter.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
@@ -523,9 +522,9 @@ namespace BELRILIO.Device
             // The body is exactly the filter's strings, with no extra count or padding.
             len += pushTargetNameListFilter.Size();
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += pushTargetNameListFilter.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += pushTargetNameListFilter.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -548,25 +547,25 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += ExtractString(dataQ, ref targetName,255, false); 
-            error += ExtractString(dataQ, ref account, 62, false); 
-            error += ExtractString(dataQ, ref number, 79, false); 
-            error += ExtractString(dataQ, ref version, 19, false); 
-            error += ExtractString(dataQ, ref deviceId, 19, false); 
-            error += transferStatus.Decode(dataQ);
-            return error;
+            int byteCount = 0;
+            byteCount += ExtractString(dataQ, ref targetName,255, false); 
+            byteCount += ExtractString(dataQ, ref account, 62, false); 
+            byteCount += ExtractString(dataQ, ref number, 79, false); 
+            byteCount += ExtractString(dataQ, ref version, 19, false); 
+            byteCount += ExtractString(dataQ, ref deviceId, 19, false); 
+            byteCount += transferStatus.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += EncodeString(dataQ, targetName); 
-            error += EncodeString(dataQ, account); 
-            error += EncodeString(dataQ, number); 
-            error += EncodeString(dataQ, version); 
-            error += EncodeString(dataQ, deviceId); 
-            error += transferStatus.Encode(dataQ);
-            return error;
+            int byteCount = 0;
+            byteCount += EncodeString(dataQ, targetName); 
+            byteCount += EncodeString(dataQ, account); 
+            byteCount += EncodeString(dataQ, number); 
+            byteCount += EncodeString(dataQ, version); 
+            byteCount += EncodeString(dataQ, deviceId); 
+            byteCount += transferStatus.Encode(dataQ);
+            return byteCount;
         }
         public int Size()
         {
@@ -597,38 +596,38 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += size.Decode(dataQ);
+            int byteCount = 0;
+            byteCount += size.Decode(dataQ);
 
             // Parse each entry in list
             while (dataQ.Count > 0)
             {
                 PushTargetNameListEntry entry = new PushTargetNameListEntry();
-                // An entry is added even when its decode reports an error, so a truncated last
-                // entry still appears in the list.
-                error += entry.Decode(dataQ);
+                // An entry is added even when its decode reads short, so a truncated last entry
+                // still appears in the list.
+                byteCount += entry.Decode(dataQ);
 
                 // Add to list
                 TargetList.Add(entry);
             }
-            return error;
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
 
             // Update size
             size.val = TargetList.Count;
 
             // Add size
-            error += size.Encode(dataQ);
+            byteCount += size.Encode(dataQ);
 
             // Add list
             foreach (PushTargetNameListEntry entry in TargetList)
             {
-                error += entry.Encode(dataQ);                
+                byteCount += entry.Encode(dataQ);                
             }
-            return error;
+            return byteCount;
         }
         public int Size()
         {
@@ -663,15 +662,15 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += response.Decode(dataQ);
+            int byteCount = 0;
+            byteCount += response.Decode(dataQ);
             // The name list must be decoded last, because it takes everything left in the queue.
-            error += nameList.Decode(dataQ);
-            return error;
+            byteCount += nameList.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
@@ -681,10 +680,10 @@ namespace BELRILIO.Device
             // field.
             len += nameList.Size();
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += response.Encode(dataQ);
-            error += nameList.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += response.Encode(dataQ);
+            byteCount += nameList.Encode(dataQ);
+            return byteCount;
         }
      }
     /// <summary>
@@ -704,23 +703,23 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += ExtractString(dataQ, ref targetName,255, false); 
-            error += ExtractString(dataQ, ref account, 62, false); 
-            error += ExtractString(dataQ, ref number, 79, false); 
-            error += ExtractString(dataQ, ref version, 19, false); 
-            error += ExtractString(dataQ, ref deviceId, 19, false); 
-            return error;
+            int byteCount = 0;
+            byteCount += ExtractString(dataQ, ref targetName,255, false); 
+            byteCount += ExtractString(dataQ, ref account, 62, false); 
+            byteCount += ExtractString(dataQ, ref number, 79, false); 
+            byteCount += ExtractString(dataQ, ref version, 19, false); 
+            byteCount += ExtractString(dataQ, ref deviceId, 19, false); 
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += EncodeString(dataQ, targetName); 
-            error += EncodeString(dataQ, account); 
-            error += EncodeString(dataQ, number); 
-            error += EncodeString(dataQ, version); 
-            error += EncodeString(dataQ, deviceId); 
-            return error;
+            int byteCount = 0;
+            byteCount += EncodeString(dataQ, targetName); 
+            byteCount += EncodeString(dataQ, account); 
+            byteCount += EncodeString(dataQ, number); 
+            byteCount += EncodeString(dataQ, version); 
+            byteCount += EncodeString(dataQ, deviceId); 
+            return byteCount;
         }
         public int Size()
         {
@@ -754,16 +753,16 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             // The target strings come before the timeout, so the timeout can only be reached once
             // all five strings have been read.
-            error += target.Decode(dataQ);
-            error += ackTimeout.Decode(dataQ);
-            return error;
+            byteCount += target.Decode(dataQ);
+            byteCount += ackTimeout.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
@@ -772,10 +771,10 @@ namespace BELRILIO.Device
             len += target.Size();
             len += I2.Size();
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += target.Encode(dataQ);
-            error += ackTimeout.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += target.Encode(dataQ);
+            byteCount += ackTimeout.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -808,19 +807,19 @@ namespace BELRILIO.Device
         /// </summary>
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += response.Decode(dataQ);
-            error += channelNumber.Decode(dataQ);
-            error += dataSourceId.Decode(dataQ);
-            error += maxPacketSize.Decode(dataQ);
-            error += maxWindowSize.Decode(dataQ);
-            error += status.Decode(dataQ);
-            error += targetCount.Decode(dataQ);
-            return error;
+            int byteCount = 0;
+            byteCount += response.Decode(dataQ);
+            byteCount += channelNumber.Decode(dataQ);
+            byteCount += dataSourceId.Decode(dataQ);
+            byteCount += maxPacketSize.Decode(dataQ);
+            byteCount += maxWindowSize.Decode(dataQ);
+            byteCount += status.Decode(dataQ);
+            byteCount += targetCount.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
@@ -833,15 +832,15 @@ namespace BELRILIO.Device
             len += I1.Size();
             len += I4.Size();
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += response.Encode(dataQ);
-            error += channelNumber.Encode(dataQ);
-            error += dataSourceId.Encode(dataQ);
-            error += maxPacketSize.Encode(dataQ);
-            error += maxWindowSize.Encode(dataQ);
-            error += status.Encode(dataQ);
-            error += targetCount.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += response.Encode(dataQ);
+            byteCount += channelNumber.Encode(dataQ);
+            byteCount += dataSourceId.Encode(dataQ);
+            byteCount += maxPacketSize.Encode(dataQ);
+            byteCount += maxWindowSize.Encode(dataQ);
+            byteCount += status.Encode(dataQ);
+            byteCount += targetCount.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -874,14 +873,14 @@ namespace BELRILIO.Device
         /// </summary>
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += channelNumber.Decode(dataQ);
-            error += dataSourceId.Decode(dataQ);
-            error += status.Decode(dataQ);
-            error += blockNumber.Decode(dataQ);
+            int byteCount = 0;
+            byteCount += channelNumber.Decode(dataQ);
+            byteCount += dataSourceId.Decode(dataQ);
+            byteCount += status.Decode(dataQ);
+            byteCount += blockNumber.Decode(dataQ);
 
             // Array size may not be correct 
-            error += ArraySize.Decode(dataQ);
+            byteCount += ArraySize.Decode(dataQ);
             // A negative count, or one larger than the bytes still queued, means the block is not
             // fully here yet, so it is read as empty and the queued bytes after the count are left
             // in place.
@@ -898,7 +897,7 @@ namespace BELRILIO.Device
                     // The buffer is sized from the decoded count, so a zero count yields an empty
                     // block and nothing further is taken from the queue.
                     dataBlock = new byte[ArraySize.val];  
-                    error += ExtractArray(dataQ, dataBlock, ArraySize.val, false); 
+                    byteCount += ExtractArray(dataQ, dataBlock, ArraySize.val, false); 
                 } 
                 catch 
                 {
@@ -907,11 +906,11 @@ namespace BELRILIO.Device
                     dataBlock[0] = 0; 
                 }
             }
-            return error;
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
@@ -926,16 +925,16 @@ namespace BELRILIO.Device
             ArraySize.val = dataBlock.Length;
             len += dataBlock.Length;
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += channelNumber.Encode(dataQ);
-            error += dataSourceId.Encode(dataQ);
-            error += status.Encode(dataQ);
-            error += blockNumber.Encode(dataQ);
+            byteCount += Header.Encode(dataQ);
+            byteCount += channelNumber.Encode(dataQ);
+            byteCount += dataSourceId.Encode(dataQ);
+            byteCount += status.Encode(dataQ);
+            byteCount += blockNumber.Encode(dataQ);
             // The count goes out before the bytes, because Decode reads it first to size its
             // buffer.
-            error += ArraySize.Encode(dataQ);
-            error += EncodeArray(dataQ, dataBlock); 
-            return error;
+            byteCount += ArraySize.Encode(dataQ);
+            byteCount += EncodeArray(dataQ, dataBlock); 
+            return byteCount;
         }
      }
 
@@ -962,17 +961,17 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += response.Decode(dataQ);
-            error += channelNumber.Decode(dataQ);
-            error += dataSourceId.Decode(dataQ);
-            error += status.Decode(dataQ);
-            error += blockNumber.Decode(dataQ);
-            return error;
+            int byteCount = 0;
+            byteCount += response.Decode(dataQ);
+            byteCount += channelNumber.Decode(dataQ);
+            byteCount += dataSourceId.Decode(dataQ);
+            byteCount += status.Decode(dataQ);
+            byteCount += blockNumber.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
@@ -983,13 +982,13 @@ namespace BELRILIO.Device
             len += I1.Size();
             len += I1.Size();
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += response.Encode(dataQ);
-            error += channelNumber.Encode(dataQ);
-            error += dataSourceId.Encode(dataQ);
-            error += status.Encode(dataQ);
-            error += blockNumber.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += response.Encode(dataQ);
+            byteCount += channelNumber.Encode(dataQ);
+            byteCount += dataSourceId.Encode(dataQ);
+            byteCount += status.Encode(dataQ);
+            byteCount += blockNumber.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -1012,22 +1011,22 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += PushChannelNumber.Decode(dataQ);
-            return error;
+            int byteCount = 0;
+            byteCount += PushChannelNumber.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
             Header.Command = 0x9001;
             len += I4.Size();
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += PushChannelNumber.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += PushChannelNumber.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -1051,14 +1050,14 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += response.Decode(dataQ);
-            error += PushChannelNumber.Decode(dataQ);
-            return error;
+            int byteCount = 0;
+            byteCount += response.Decode(dataQ);
+            byteCount += PushChannelNumber.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
@@ -1066,10 +1065,10 @@ namespace BELRILIO.Device
             len += I1.Size();
             len += I4.Size();
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += response.Encode(dataQ);
-            error += PushChannelNumber.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += response.Encode(dataQ);
+            byteCount += PushChannelNumber.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -1092,24 +1091,24 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             // The number is read with the same 79 limit used for number in the sign-in and target
             // messages.
-            error += ExtractString(dataQ, ref number, 79, false); 
-            return error;
+            byteCount += ExtractString(dataQ, ref number, 79, false); 
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
             Header.Command = 0x9003;
             len += StringSize(number); 
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += EncodeString(dataQ, number); 
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += EncodeString(dataQ, number); 
+            return byteCount;
         }
      }
 
@@ -1132,22 +1131,22 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            error += response.Decode(dataQ);
-            return error;
+            int byteCount = 0;
+            byteCount += response.Decode(dataQ);
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
             Header.Command = 0x1003;
             len += I1.Size();
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            error += response.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            byteCount += response.Encode(dataQ);
+            return byteCount;
         }
      }
 
@@ -1168,20 +1167,20 @@ namespace BELRILIO.Device
         }
         public override int Decode(Queue<byte> dataQ)
         {
-            int error = 0;
-            return error;
+            int byteCount = 0;
+            return byteCount;
         }
         public override int Encode(Queue<byte> dataQ)
         {
-            int error = 0;
+            int byteCount = 0;
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
             Header.Command = 0x9004;
             // A close request carries no body, so its length is zero.
             Header.Len = len;
-            error += Header.Encode(dataQ);
-            return error;
+            byteCount += Header.Encode(dataQ);
+            return byteCount;
         }
      }
 
