@@ -1070,7 +1070,7 @@ namespace BELRILIO
 		{
 			// Incoming traces are emitted only when a log handler is attached and the IPT bit is
 			// set in the trace mask.
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				// The sequence number is appended only while the connection uses IPT.
 				if( device_status.Protocol == eGateProtocol.IPT) 
@@ -1093,7 +1093,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptTracerouteRequest(TscDeviceMsg_IptTracerouteRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1113,7 +1113,7 @@ namespace BELRILIO
 		
 		private void MsgDispatcher_OnIptDeviceTimeRequest(TscDeviceMsg_IptDeviceTimeRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1133,7 +1133,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptDeviceAuthenticationRequest(TscDeviceMsg_IptDeviceAuthenticationRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1153,7 +1153,7 @@ namespace BELRILIO
 		
 		private void MsgDispatcher_OnIptNetworkStatusRequest(TscDeviceMsg_IptNetworkStatusRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1173,7 +1173,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptUnknownCommandResponse(TscDeviceMsg_IptUnknownCommandResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				// The unknown command is logged in hexadecimal. Unlike the other handlers, the
 				// sequence is always appended, whatever the protocol.
@@ -1188,7 +1188,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptWtgRequest(TscDeviceMsg_IptWtgRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1208,7 +1208,7 @@ namespace BELRILIO
 		
 		private void MsgDispatcher_OnIptLogoutResponse(TscDeviceMsg_IptLogoutResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1228,7 +1228,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptMaintenanceRequest(TscDeviceMsg_IptMaintenanceRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1248,7 +1248,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptMaintenanceResponse(TscDeviceMsg_IptMaintenanceResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1268,7 +1268,7 @@ namespace BELRILIO
 
         private void MsgDispatcher_OnIptConnectionCloseRequest(TscDeviceMsg_IptConnectionCloseRequest msg)
         {
-            if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+            if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
             {
                 if (device_status.Protocol == eGateProtocol.IPT)
                 {
@@ -1288,7 +1288,7 @@ namespace BELRILIO
 
         private void MsgDispatcher_OnIptConnectionCloseResponse(TscDeviceMsg_IptConnectionCloseResponse msg)
         {
-            if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+            if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
             {
                 if (device_status.Protocol == eGateProtocol.IPT)
                 {
@@ -1308,7 +1308,7 @@ namespace BELRILIO
 
         private void MsgDispatcher_OnIptConnectionOpenResponse(TscDeviceMsg_IptConnectionOpenResponse msg)
         {
-            if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+            if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
             {
                 if (device_status.Protocol == eGateProtocol.IPT)
                 {
@@ -1328,7 +1328,7 @@ namespace BELRILIO
 
         private void MsgDispatcher_OnIptConnectionOpenRequest(TscDeviceMsg_IptConnectionOpenRequest msg)
         {
-            if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+            if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
             {
                 if (device_status.Protocol == eGateProtocol.IPT)
                 {
@@ -1348,7 +1348,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnTERMRQU(TscDeviceMsg_TERMRQU msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1368,7 +1368,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptPushDataTransferResponse(TscDeviceMsg_IptPushDataTransferResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1388,7 +1388,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptPushTargetNameListResponse(TscDeviceMsg_IptPushTargetNamelistResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{		
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1408,7 +1408,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptPushTargetNameListRequest(TscDeviceMsg_IptPushTargetNamelistRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1428,7 +1428,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptPushDataTransferRequest(TscDeviceMsg_IptPushDataTransferRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1448,7 +1448,7 @@ namespace BELRILIO
 		
 		private void MsgDispatcher_OnIptPushChannelCloseResponse(TscDeviceMsg_IptPushChannelCloseResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1468,7 +1468,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptPushChannelCloseRequest(TscDeviceMsg_IptPushChannelCloseRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1488,7 +1488,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptPushTargetDeregisterResponse(TscDeviceMsg_IptPushTargetDeregisterResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1508,7 +1508,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptPushTargetDeregisterRequest(TscDeviceMsg_IptPushTargetDeregisterRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1528,7 +1528,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptPushTargetRegisterResponse(TscDeviceMsg_IptPushTargetRegisterResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1548,7 +1548,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptPushTargetRegisterRequest(TscDeviceMsg_IptPushTargetRegisterRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1568,7 +1568,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptPushChannelOpenResponse(TscDeviceMsg_IptPushChannelOpenResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1588,7 +1588,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptPushChannelOpenRequest(TscDeviceMsg_IptPushChannelOpenRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1608,7 +1608,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptIPStatisticResponse(TscDeviceMsg_IptIPStatisticResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1628,7 +1628,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptProtocolVersionResponse(TscDeviceMsg_IptProtocolVersionResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1648,7 +1648,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptDeviceFirmwareResponse(TscDeviceMsg_IptDeviceFirmwareResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1668,7 +1668,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptIPStatisticRequest(TscDeviceMsg_IptIPStatisticRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1688,7 +1688,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptProtocolVersionRequest(TscDeviceMsg_IptProtocolVersionRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1708,7 +1708,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptDeviceFirmwareRequest(TscDeviceMsg_IptDeviceFirmwareRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1728,7 +1728,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptDeviceIdentifierResponse(TscDeviceMsg_IptDeviceIdentifierResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1748,7 +1748,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptDeviceIdentifierRequest(TscDeviceMsg_IptDeviceIdentifierRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1768,7 +1768,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptPublicLoginResponse(TscDeviceMsg_IptPublicLoginResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1788,7 +1788,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptScrambledLoginResponse(TscDeviceMsg_IptScrambledLoginResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1808,7 +1808,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIPSTATRQU(TscDeviceMsg_IPSTATRQU msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1828,7 +1828,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIPSTATRSP(TscDeviceMsg_IPSTATRSP msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1848,7 +1848,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnPVERRSP(TscDeviceMsg_PVERRSP msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1868,7 +1868,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnPVERRQU(TscDeviceMsg_PVERRQU msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1888,7 +1888,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnFWVERRSP(TscDeviceMsg_FWVERRSP msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1908,7 +1908,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnFWVERRQU(TscDeviceMsg_FWVERRQU msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1928,7 +1928,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnLOGINRSP(TscDeviceMsg_LOGINRSP msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1948,7 +1948,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnDEVIDRQU(TscDeviceMsg_DEVIDRQU msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1968,7 +1968,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnDEVIDRSP(TscDeviceMsg_DEVIDRSP msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -1988,7 +1988,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnTERMRSP(TscDeviceMsg_TERMRSP msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -2008,7 +2008,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptScrambledLoginRequest(TscDeviceMsg_IptScrambledLoginRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -2040,7 +2040,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptPublicLoginRequest(TscDeviceMsg_IptPublicLoginRequest msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -2068,7 +2068,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnCONNRSP(TscDeviceMsg_CONNRSP msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -2088,7 +2088,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnCONNRQU(TscDeviceMsg_CONNRQU msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -2108,7 +2108,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnLOGOUTRQU(TscDeviceMsg_LOGOUTRQU msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -2129,7 +2129,7 @@ namespace BELRILIO
 		private void MsgDispatcher_OnUNKNOWN(TscDeviceMsg_UNKNOWN msg)
 		{
 			// Unknown messages are only traced and are never raised as an event.
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -2148,7 +2148,7 @@ namespace BELRILIO
 		private void MsgDispatcher_OnDATA(byte [] buff, int count)
 		{
 			// Data traces use the DATA bit of the trace mask, not the IPT bit.
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.DATA) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.DATA) > 0))
 			{
 				OnTscDeviceLogQueueEvent (this, eTLevel.DATA, eEventID.LogIptMessageIn, "DATA rec count=" + count, device_properties.devicename, -1, 0);
 			}
@@ -2161,7 +2161,7 @@ namespace BELRILIO
 	
 		private void MsgDispatcher_OnLOGINRQU(TscDeviceMsg_LOGINRQU msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -2187,7 +2187,7 @@ namespace BELRILIO
 	
 		private void MsgDispatcher_OnLOGINRQU_CPS(TscDeviceMsg_LOGINRQU_CPS msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				OnTscDeviceLogQueueEvent (this, eTLevel.IPT, eEventID.LogIptMessageIn, "IN:" + msg.ToString().Substring(25), device_properties.devicename, -1, 0);
 			}
@@ -2208,7 +2208,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnWDT(TscDeviceMsg_WDT msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -2228,7 +2228,7 @@ namespace BELRILIO
 
 		private void MsgDispatcher_OnIptWtgResponse(TscDeviceMsg_IptWtgResponse msg)
 		{
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -2359,7 +2359,7 @@ namespace BELRILIO
 				MsgDispatcher.ScrambleIPT(q.ToArray(), q.Count, ql);
 			}
 
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -2400,7 +2400,7 @@ namespace BELRILIO
 				MsgDispatcher.ScrambleIPT(q.ToArray(), q.Count, ql);
 			}
 
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 			{
 				if( device_status.Protocol == eGateProtocol.IPT) 
 				{
@@ -2439,7 +2439,7 @@ namespace BELRILIO
 					MsgDispatcher.ScrambleIPT(q.ToArray(), q.Count, ql);
 				}
 
-				if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.IPT) > 0))
+				if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.IPT) > 0))
 				{
 					if( device_status.Protocol == eGateProtocol.IPT) 
 					{
@@ -2498,7 +2498,7 @@ namespace BELRILIO
 				startWDT_Timer();
 			}
 
-			if ((OnTscDeviceLogQueueEvent != null) && (((int)device_properties.trace & (int)eTLevel.DATA) > 0))
+			if ((OnTscDeviceLogQueueEvent != null) && ((device_properties.trace & (int)eTLevel.DATA) > 0))
 			{
 				OnTscDeviceLogQueueEvent (this, eTLevel.DATA, eEventID.LogIptMessageOut, "DATA snd count=" + count, device_properties.devicename, -1, 0);
 			}

@@ -706,7 +706,7 @@ namespace DordaRia
             }
             if (str.Contains(";") || addSignOutside)
             {
-                str = str = "\"" + str + "\"";
+                str = "\"" + str + "\"";
                 return;
             }
             bool bIsDTReplaced = false;
@@ -728,7 +728,7 @@ namespace DordaRia
                     bIsDTReplaced = true;
             }
             if (bIsDTReplaced)
-                str = str = "=\"" + str + "\"";
+                str = "=\"" + str + "\"";
         }
 
         public static string[] getCSVParts(string str)

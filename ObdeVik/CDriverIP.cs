@@ -230,7 +230,7 @@ namespace ObdeVik
 
 				IPAddress ip = IPAddress.Parse(parameters.GetValue("ipaddr"));
 				int port = parameters.GetValue("ipport").AsInt();
-				IAsyncResult ar = client.BeginConnect(ip, port, BeginConnectResponse, this);
+				client.BeginConnect(ip, port, BeginConnectResponse, this);
 			}
 			catch (Exception e)
 			{

@@ -31,8 +31,7 @@ namespace ObdeVik
                         // Copies Component's private event list so the new item raises the same
                         // handlers, including Click, as the source.
                         FieldInfo info = typeof(Component).GetField("events", BindingFlags.Instance | BindingFlags.NonPublic);
-                        object obj = info.GetValue(tsmiOld);
-                        info.SetValue(tsmiNew, obj);
+                        info.SetValue(tsmiNew, info.GetValue(tsmiOld));
                         cms.Items.Add(tsmiNew);
                     }
                 }

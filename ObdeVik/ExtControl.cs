@@ -99,8 +99,7 @@ namespace ObdeVik
         public static List<T> GetControlList<T>(this Control con) where T : Control
         {
             List<T> l = new List<T>();
-            Type type = typeof(T);
-            con.GetControlByType(type, ref l);
+            con.GetControlByType(typeof(T), ref l);
             return l;
         }
 
@@ -264,8 +263,7 @@ namespace ObdeVik
                         }
                         else if (con.GetType() == typeof(CheckBox))
                         {
-                            string tmp = dic.GetValue(tag);
-                            ((CheckBox)con).Checked = tmp == "1" ? true : false;
+                            ((CheckBox)con).Checked = dic.GetValue(tag) == "1";
                         }
                         else
                         {

@@ -55,10 +55,7 @@ namespace ObdeVik
             // The int keys are only used for lookup; rows are added in the dictionary's
             // enumeration order.
             foreach (int id in dic.Keys)
-            {
-                Dictionary<string, string> entry = dic[id];
-                dt.AddFromDictionary(entry);
-            }
+                dt.AddFromDictionary(dic[id]);
             dt.EndLoadData();
         }
         public static void AddRowsFromDictionary(this DataTable dt, Dictionary<long, string[]> dic)

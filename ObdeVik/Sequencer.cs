@@ -391,8 +391,7 @@ public class Sequencer
                     // read flag is true.
                     HelperDGV.MergeRecordDictionaries(dictionaries, trace, out Dictionary<string, string> dicMerged, out _);
 
-                    string na = ExtDateTime.AsIsoDate(DateTime.Now);
-                    ExtDataGridView.SetVal(DGV, colIdxDate, currentLineIndex, na);
+                    ExtDataGridView.SetVal(DGV, colIdxDate, currentLineIndex, ExtDateTime.AsIsoDate(DateTime.Now));
                     for (int l = colIdxDataStart; l < DGV.Columns.Count; l++)
                     {
                         string idbyte = DGV.Columns[l].ToolTipText;
@@ -417,8 +416,7 @@ public class Sequencer
                             HelperDGV.MergeStatusDictionaries(dictionaries, out Dictionary<string, string> dicMerged, out _);
 
                             // time stamp
-                            string na = ExtDateTime.AsIsoDate(DateTime.Now);
-                            ExtDataGridView.SetVal(DGV, colIdxDate, currentLineIndex, na);
+                            ExtDataGridView.SetVal(DGV, colIdxDate, currentLineIndex, ExtDateTime.AsIsoDate(DateTime.Now));
 
                             for (int l = colIdxDataStart; l < DGV.Columns.Count; l++)
                             {
@@ -570,16 +568,16 @@ public class Sequencer
         byte readCmd = 0;
 
         // Read
-        if (commandType == Commands1107.R1) readCmd = (byte)ASCIIEncoding.ASCII.GetBytes("1")[0];
-        else if (commandType == Commands1107.R3) readCmd = (byte)ASCIIEncoding.ASCII.GetBytes("3")[0];
-        else if (commandType == Commands1107.R5) readCmd = (byte)ASCIIEncoding.ASCII.GetBytes("5")[0];
+        if (commandType == Commands1107.R1) readCmd = ASCIIEncoding.ASCII.GetBytes("1")[0];
+        else if (commandType == Commands1107.R3) readCmd = ASCIIEncoding.ASCII.GetBytes("3")[0];
+        else if (commandType == Commands1107.R5) readCmd = ASCIIEncoding.ASCII.GetBytes("5")[0];
         // Only one of readCmd and writeCmd can be set, because TYPBOX holds a single type.
         if (readCmd > 0) lcommandos.Add(Commands1107.CreateReadParameter(commandLine, readCmd));
 
         // Write
-        if (commandType == Commands1107.W1) writeCmd = (byte)ASCIIEncoding.ASCII.GetBytes("1")[0];
-        else if (commandType == Commands1107.W3) writeCmd = (byte)ASCIIEncoding.ASCII.GetBytes("3")[0];
-        else if (commandType == Commands1107.W5) writeCmd = (byte)ASCIIEncoding.ASCII.GetBytes("5")[0];
+        if (commandType == Commands1107.W1) writeCmd = ASCIIEncoding.ASCII.GetBytes("1")[0];
+        else if (commandType == Commands1107.W3) writeCmd = ASCIIEncoding.ASCII.GetBytes("3")[0];
+        else if (commandType == Commands1107.W5) writeCmd = ASCIIEncoding.ASCII.GetBytes("5")[0];
         if (writeCmd > 0)
         {
             lcommandos.Add(Commands1107.CreateWriteParameterFlat(commandLine, bracket, writeCmd));

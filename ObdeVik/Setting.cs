@@ -508,7 +508,7 @@ namespace ObdeVik
 			CurrentDatabase?.Close();
 			databases?.Clear();
 
-			((Form)Main.config).Close();
+			Main.config.Close();
 		}
 		public static void StoreSettings()
 		{

@@ -40,8 +40,7 @@ namespace ObdeVik
 
 		public override ToolTip UpdateLabels()
 		{
-			var x = this.P_Right;
-			ZDUE.UpdateLabelNames(x, ZDUE.ClassID.C79);
+			ZDUE.UpdateLabelNames(this.P_Right, ZDUE.ClassID.C79);
 			return this.toolTip1;
 		}
 
@@ -141,7 +140,7 @@ namespace ObdeVik
 		private void Tb201_TextChanged(Object sender, System.EventArgs e)
 		{
 			if (this.tb201.Text.IsNullOrEmpty()) return;
-			this.chb201.Checked = this.tb201.Text == "0" ? true : false;
+			this.chb201.Checked = this.tb201.Text == "0";
 		}
 
 		private void Tb203_TextChanged(Object sender, System.EventArgs e)
@@ -178,7 +177,7 @@ namespace ObdeVik
 		private void Tb500_TextChanged(Object sender, System.EventArgs e)
 		{
 			if (this.tb500.Text.IsNullOrEmpty()) return;
-			this.chb500.Checked = this.tb500.Text == "0" ? true : false;
+			this.chb500.Checked = this.tb500.Text == "0";
 		}
 
 		private void Tb501_TextChanged(Object sender, System.EventArgs e)

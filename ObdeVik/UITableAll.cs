@@ -188,7 +188,7 @@ namespace ObdeVik
 
         private void B_Toggle_Click(object sender, EventArgs e)
         {
-            P_Left.Visible = !(P_Left.Visible == true);
+            P_Left.Visible = !P_Left.Visible;
             B_Toggle.Text = B_Toggle.Text == "►" ? "◄" : "►";
 
             DGV.RefreshScroll();

@@ -272,22 +272,19 @@ namespace ObdeVik
       {
         CHB_From.Checked = true;
         CHB_To.Checked = false;
-        var value = DateTime.Now;
-        DTP_From.Value = value.AddDays(-1);
+        DTP_From.Value = DateTime.Now.AddDays(-1);
       }
       else if (CB_Timespan.Text == "Woche")
       {
         CHB_From.Checked = true;
         CHB_To.Checked = false;
-        var value = DateTime.Now;
-        DTP_From.Value = value.AddDays(-7);
+        DTP_From.Value = DateTime.Now.AddDays(-7);
       }
       else if (CB_Timespan.Text == "Monat")
       {
         CHB_From.Checked = true;
         CHB_To.Checked = false;
-        var value = DateTime.Now;
-        DTP_From.Value = value.AddDays(-30);
+        DTP_From.Value = DateTime.Now.AddDays(-30);
       }
       else if (CB_Timespan.Text == "Gesamt")
       {

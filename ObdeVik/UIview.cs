@@ -206,8 +206,7 @@ namespace ObdeVik
                 if (colidx < 0) return;
                 foreach (DataGridViewRow r in d.Rows)
                 {
-                    var oldVal = d.GetVal(colidx, r.Index);
-                    var value = oldVal;
+                    var value = d.GetVal(colidx, r.Index);
                     // At most one quote is removed from each end: "\"abc\"" becomes abc, and
                     // "\"\"x" becomes "x.
                     value = value.StartsWith("\"") ? value.Substring(1) : value; // remove unused " " at the beginning

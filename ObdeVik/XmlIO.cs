@@ -550,8 +550,7 @@ namespace ObdeVik
 
         public static string GetAttribute(this XmlNode node, string attrName)
         {
-            var rt = node.ToDictionary();
-            return rt.GetValue(attrName);
+            return node.ToDictionary().GetValue(attrName);
         }
 
         #endregion

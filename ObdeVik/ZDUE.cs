@@ -1512,7 +1512,7 @@ namespace ObdeVik
 							d[colIdx_status, r.Index].Style.BackColor = Validator.COLOR_NOK;
 						}
 					}
-					else d[i, r.Index].Style.BackColor = d[i, r.Index].Style.BackColor = d[0, r.Index].Style.BackColor;
+					else d[i, r.Index].Style.BackColor = d[0, r.Index].Style.BackColor;
 				}
 				if (ok && (colIdx_status >= 0))
 				{
