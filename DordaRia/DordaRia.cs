@@ -380,7 +380,7 @@ namespace DordaRia
         public int Module;
         public string Text;						
 
-        public int EventID = 1000;						
+        public int EventID = (int)eEventID.Unspecific;						
         public string GateName = "";                
         public int GateStatus = -1;					
         public int ConnectionStatus = -1;			

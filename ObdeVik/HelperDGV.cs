@@ -183,7 +183,7 @@ namespace ObdeVik
 
             // Tables C61 and C76 store their edited parameters in the fourth slot, and the other
             // direction keeps the stored value from the second data column.
-            bool firstColIsRead = tag != "C61" && tag != "C76";
+            bool firstColIsRead = tag != Setting.C61 && tag != Setting.C76;
             int idxParStart = ColIdxDataStart(d);
             int idxDate = ColIdxDate(d);
             string tablename = Enum.GetName(typeof(DBTables), t);

@@ -21,7 +21,7 @@ namespace ObdeVik
         public Language()
         {
             // Main.config must be loaded before this runs, and the LANGUAGE key is read as an int.
-            CurrentLanguage = (CountryCode)Main.config.Get("LANGUAGE").AsInt();
+            CurrentLanguage = (CountryCode)Main.config.Get(Setting.NUM_LANGUAGE).AsInt();
             // This relabels the whole UI at once, so Main.ui and Main.connection must already
             // exist when Language is constructed.
             ChangeLanguage(CurrentLanguage);

@@ -75,8 +75,8 @@ namespace ObdeVik {
                 parser1107 = new Parser1107();
                 // Autoconfig and Autosave are read from config after CreateConfig succeeds;
                 // parser1107 must exist first because later setters may reach it.
-                Autoconfig = ExtString.AsBool(config.Get("AUTOCONFIG"));
-                Autosave = ExtString.AsBool(config.Get("AUTOSAVE"));
+                Autoconfig = ExtString.AsBool(config.Get(Setting.AUTOCONFIG));
+                Autosave = ExtString.AsBool(config.Get(Setting.AUTOSAVE));
                 Placeholder = FileIO.ReadLines(FileIO.PATH_APP + "\\wildcard.txt").ToArray();
             }
             else {

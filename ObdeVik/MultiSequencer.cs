@@ -154,7 +154,7 @@ namespace ObdeVik
 					// The map is keyed by the translated header, not the raw tooltip key, so map
 					// entries must use the current language's names. A "date" column is never
 					// renamed through the map.
-					if (map != null && map.ContainsKey(orgName) && c.ToolTipText != "date")
+					if (map != null && map.ContainsKey(orgName) && c.ToolTipText != Setting.TDATE)
 					{
 						orgName = map[orgName];
 						c.HeaderText = orgName;

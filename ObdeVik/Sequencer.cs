@@ -752,7 +752,7 @@ public class Sequencer
 
         // if read non empty && write empty:
         // construct read ini file and execute it
-        string command = write.ToLower() == INI.TRUE.ToLower() ? "W1" : "R3";
+        string command = write.ToLower() == INI.TRUE.ToLower() ? Commands1107.W1 : Commands1107.R3;
         string commandObject = DGV.Tag.ToString();
         string commandInfo = "";
         trace = "";
@@ -761,7 +761,7 @@ public class Sequencer
         // if write non empty && read empty:
         // construct write ini file and execute it
         // then construct read ini file & execute it
-        if (command == "W1")
+        if (command == Commands1107.W1)
         {
             // if FWUpdate: every change is done in UCMultiUpdate
             if (IsFirmwareUpdate)
@@ -821,7 +821,7 @@ public class Sequencer
 
         // Only writes get an expected result. For reads it is empty when IsPassedNew checks the
         // answer.
-        if (command == "W1") lIni.Add(INI.EXPECTEDBOX + "=<ACK>\n<SOH>B0<ETX>");
+        if (command == Commands1107.W1) lIni.Add(INI.EXPECTEDBOX + "=<ACK>\n<SOH>B0<ETX>");
 
         ParseAndExecuteIni(lIni);
 

@@ -612,7 +612,7 @@ namespace ObdeVik
 			Main.ui.SuspendLayout();
 
 			Main.ui.Job = Main.Get(Language.Label.LOADING_DATABASE_PROFILE) + name;
-			Dictionary<string, string> linkedConfigs = Main.CurrentDatabase.GetTableRow(0, Setting.TCONFIGNAME + "='" + SqlQuote(name) + "'");
+			Dictionary<string, string> linkedConfigs = Main.CurrentDatabase.GetTableRow((int)DBTables.TableProfile, Setting.TCONFIGNAME + "='" + SqlQuote(name) + "'");
 
 			foreach (UIview ucTable in Main.ListOfUITables)
 			{
@@ -704,7 +704,7 @@ namespace ObdeVik
 			Main.ui.P_Body.Enabled = CurrentDatabaseExists;
 
 			//load from currently selected database
-			List<string> listOfProfiles = Main.CurrentDatabase?.GetListValues(0, 1);
+			List<string> listOfProfiles = Main.CurrentDatabase?.GetListValues((int)DBTables.TableProfile, (int)TableProfile.configname);
 
 			//fill in values
 			Main.ui.CBProfile.Items.Clear();

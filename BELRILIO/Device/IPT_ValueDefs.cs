@@ -59,9 +59,7 @@ namespace BELRILIO.Device
 			{
 			   this.Header = new tscp_header();
 			} 
-			// Decimal 4100 is 0x1004, a literal rather than an IPT_Value constant; keep it
-			// matching the number the peer expects for this reply.
-			this.Header.Command = 4100;
+			this.Header.Command = TSC3DefCommands.IPT_CONNECTION_CLOSE_RESPONSE;
 			
 			len += TscDeviceMsg.I1.Size();
 			this.Header.Len = len;
@@ -114,9 +112,7 @@ namespace BELRILIO.Device
 			{
 			   this.Header = new tscp_header();
 			} 
-			// Cast to ushort; 0x00c008 fits in 16 bits, so no bits are lost. Any constant added
-			// above 0xFFFF would be cut short by this cast.
-			this.Header.Command = (ushort)IPT_Value.IptWtgRequest ; 
+			this.Header.Command = TSC3DefCommands.IPT_WTG_REQUEST;
 			this.Header.Len = len;
 			ndx += this.Header.Encode(dataQ);
 			return ndx;
@@ -165,9 +161,7 @@ namespace BELRILIO.Device
 			{
 			   this.Header = new tscp_header();
 			} 
-			// 0x4008 is a literal rather than an IPT_Value constant, and its low byte equals that
-			// of IptWtgRequest.
-			this.Header.Command = 0x4008; 
+			this.Header.Command = TSC3DefCommands.IPT_WTG_RESPONSE;
 			this.Header.Len = len;
 			ndx += this.Header.Encode(dataQ);
 			return ndx;

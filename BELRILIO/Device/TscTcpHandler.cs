@@ -48,7 +48,7 @@ namespace BELRILIO.Device
                  Header = new tscp_header(); 
             // A response command equals its request command with the top bit (0x8000) cleared, for
             // example 0xa00a and 0x200A, or 0xc005 and 0x4005.
-            Header.Command = 0xa00a;
+            Header.Command = TSC3DefCommands.IPT_TRACEROUTE_REQUEST;
             len += I1.Size();
             len += I2.Size();
             len += I2.Size();
@@ -96,7 +96,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x200A;
+            Header.Command = TSC3DefCommands.IPT_TRACEROUTE_RESPONSE;
             len += I2.Size();
             len += I2.Size();
             Header.Len = len;
@@ -134,7 +134,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0xa006;
+            Header.Command = TSC3DefCommands.IPT_DEVICE_AUTHENTICATION_REQUEST;
             // This request has no body, so the length is zero and only the header is sent.
             Header.Len = len;
             byteCount += Header.Encode(dataQ);
@@ -180,7 +180,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x2006;
+            Header.Command = TSC3DefCommands.IPT_DEVICE_AUTHENTICATION_RESPONSE;
             // String lengths come from StringSize, so they stay consistent with whatever
             // EncodeString writes, including any length or terminator bytes.
             len += StringSize(account); 
@@ -223,7 +223,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0xa007;
+            Header.Command = TSC3DefCommands.IPT_DEVICE_TIME_REQUEST;
             Header.Len = len;
             byteCount += Header.Encode(dataQ);
             return byteCount;
@@ -259,7 +259,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x2007;
+            Header.Command = TSC3DefCommands.IPT_DEVICE_TIME_RESPONSE;
             len += I4.Size();
             Header.Len = len;
             byteCount += Header.Encode(dataQ);
@@ -303,7 +303,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0xc005;
+            Header.Command = TSC3DefCommands.IPT_PUSH_TARGET_REGISTER_REQUEST;
             len += StringSize(targetName); 
             len += I2.Size();
             len += I1.Size();
@@ -346,7 +346,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x4005;
+            Header.Command = TSC3DefCommands.IPT_PUSH_TARGET_REGISTER_RESPONSE;
             // The sizes are added in a different order from the one Encode writes them in. Only
             // the total matters here, and the total is the same.
             len += I4.Size();
@@ -388,7 +388,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0xc006;
+            Header.Command = TSC3DefCommands.IPT_PUSH_TARGET_DEREGISTER_REQUEST;
             len += StringSize(targetName); 
             Header.Len = len;
             byteCount += Header.Encode(dataQ);
@@ -428,7 +428,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x4006;
+            Header.Command = TSC3DefCommands.IPT_PUSH_TARGET_DEREGISTER_RESPONSE;
             len += I1.Size();
             len += StringSize(targetName); 
             Header.Len = len;
@@ -518,7 +518,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0xa008;
+            Header.Command = TSC3DefCommands.IPT_PUSH_TARGET_NAMELIST_REQUEST;
             // The body is exactly the filter's strings, with no extra count or padding.
             len += pushTargetNameListFilter.Size();
             Header.Len = len;
@@ -674,7 +674,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x2008;
+            Header.Command = TSC3DefCommands.IPT_PUSH_TARGET_NAMELIST_RESPONSE;
             len += I1.Size();
             // The body is one I1 response plus the whole list, including the list's own count
             // field.
@@ -766,7 +766,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x9000;
+            Header.Command = TSC3DefCommands.IPT_PUSH_CHANNEL_OPEN_REQUEST;
             // The body is the target's strings plus one I2 timeout.
             len += target.Size();
             len += I2.Size();
@@ -823,7 +823,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x1000;
+            Header.Command = TSC3DefCommands.IPT_PUSH_CHANNEL_OPEN_RESPONSE;
             len += I1.Size();
             len += I4.Size();
             len += I4.Size();
@@ -914,7 +914,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x9002;
+            Header.Command = TSC3DefCommands.IPT_PUSH_DATA_TRANSFER_REQUEST;
             len += I4.Size();
             len += I4.Size();
             len += I1.Size();
@@ -975,7 +975,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x1002;
+            Header.Command = TSC3DefCommands.IPT_PUSH_DATA_TRANSFER_RESPONSE;
             len += I1.Size();
             len += I4.Size();
             len += I4.Size();
@@ -1021,7 +1021,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x9001;
+            Header.Command = TSC3DefCommands.IPT_PUSH_CHANNEL_CLOSE_REQUEST;
             len += I4.Size();
             Header.Len = len;
             byteCount += Header.Encode(dataQ);
@@ -1061,7 +1061,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x1001;
+            Header.Command = TSC3DefCommands.IPT_PUSH_CHANNEL_CLOSE_RESPONSE;
             len += I1.Size();
             len += I4.Size();
             Header.Len = len;
@@ -1103,7 +1103,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x9003;
+            Header.Command = TSC3DefCommands.IPT_CONNECTION_OPEN_REQUEST;
             len += StringSize(number); 
             Header.Len = len;
             byteCount += Header.Encode(dataQ);
@@ -1141,7 +1141,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x1003;
+            Header.Command = TSC3DefCommands.IPT_CONNECTION_OPEN_RESPONSE;
             len += I1.Size();
             Header.Len = len;
             byteCount += Header.Encode(dataQ);
@@ -1176,7 +1176,7 @@ namespace BELRILIO.Device
             int len = 0;
             if (Header == null)
                  Header = new tscp_header(); 
-            Header.Command = 0x9004;
+            Header.Command = TSC3DefCommands.IPT_CONNECTION_CLOSE_REQUEST;
             // A close request carries no body, so its length is zero.
             Header.Len = len;
             byteCount += Header.Encode(dataQ);
