@@ -40,7 +40,7 @@ namespace ObdeVik
         }
 
         // 60:61 und 70:76 sind analog, einfaches Umspeichern in andere Tabelle
-        private static string Skip(string tag) => tag == Setting.C60 ? Setting.C61 : tag == Setting.C61 ? Setting.C60 : tag == Setting.C70 ? Setting.C76 : tag == Setting.C76 ? Setting.C70 : tag == Setting.TSTATUS || tag == Setting.TRECORD ? Setting.TDGVBITS : "";
+        private static string ColumnToSkip(string tag) => tag == Setting.C60 ? Setting.C61 : tag == Setting.C61 ? Setting.C60 : tag == Setting.C70 ? Setting.C76 : tag == Setting.C76 ? Setting.C70 : tag == Setting.TSTATUS || tag == Setting.TRECORD ? Setting.TDGVBITS : "";
         /// <summary>
         /// The raw record/status column is not turned into a grid column even when new columns are
         /// created.
@@ -64,7 +64,7 @@ namespace ObdeVik
             // Returns without resetting the wait cursor or Job when there is no database or table.
             if (dataTable == null) return;
             bool firstIsRead = !IsDateTable(t);
-            string skipCon = Skip(d.Tag.ToString());
+            string skipCon = ColumnToSkip(d.Tag.ToString());
             string notACol = NotAColumn(d.Tag.ToString());
             for (int dataRowIdx = 0; dataRowIdx < dataTable.Rows.Count; dataRowIdx++)
             {
@@ -143,7 +143,7 @@ namespace ObdeVik
             DBTables t = GetTable(d);
             if (HasDateNoMeter(t)) return;
 
-            string skipCon = Skip(d.Tag.ToString());
+            string skipCon = ColumnToSkip(d.Tag.ToString());
             
             Dictionary<string, string> rowdata = Main.CurrentDatabase?.GetTableRow((int)t, Setting.TCONFIGNAME + "='" + configname?.Replace("'", "''") + "'");
             // Throws if no database is loaded, because rowdata is then null.

@@ -322,7 +322,7 @@ public class Sequencer
             }
             else
             {           
-                bool ok = IsPassedNew(commandBlock, expectedResult);
+                bool ok = HasExpectedAnswer(commandBlock, expectedResult);
                 if (IsFirmwareUpdate)
                 {
                     // For a firmware update the answer check is replaced, not combined. The trace
@@ -354,7 +354,7 @@ public class Sequencer
             // handle second pass write-checker
             trace = ExtListBox.ItemsToString(Main.parser1107.SerialUI.In, true);
             SetTrace2(trace);
-            SetReqW();
+            SetWriteEqualsRead();
 
             // to prevent a run loop if the 2nd read fails because of some communication error
             lreadcommandos.Clear();
@@ -511,7 +511,7 @@ public class Sequencer
             }
         }
     }
-    private void SetReqW()
+    private void SetWriteEqualsRead()
     {
         string value = IsWriteEqualsRead(trace) ? RESULTS.JA : RESULTS.NEIN;
         ExtDataGridView.SetVal(DGV, colIdxWriteERead, currentLineIndex, value);
@@ -819,7 +819,7 @@ public class Sequencer
         lIni.Add(INI.MITAUTOACKBOX + "=" + INI.TRUE);
         lIni.Add("WegAbfragestring=TRUE");
 
-        // Only writes get an expected result. For reads it is empty when IsPassedNew checks the
+        // Only writes get an expected result. For reads it is empty when HasExpectedAnswer checks the
         // answer.
         if (command == Commands1107.W1) lIni.Add(INI.EXPECTEDBOX + "=<ACK>\n<SOH>B0<ETX>");
 
@@ -891,7 +891,7 @@ public class Sequencer
         else if (n2 < 0) return n1;
         else return -1;
     }
-    private bool IsPassedNew(string command, string text) => Main.parser1107.SerialUI.ContainsAnswerToThisCommand(command, text);
+    private bool HasExpectedAnswer(string command, string text) => Main.parser1107.SerialUI.ContainsAnswerToThisCommand(command, text);
 
     private bool IsWriteEqualsRead(string readTrace)
     {
