@@ -1106,7 +1106,7 @@ namespace DordaRia
         }
 
         // Encodes a value for use inside a double-quoted JavaScript string literal
-        private static string JsString(string value)
+        protected static string JsString(string value)
         {
             if (value == null) return "";
             System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);

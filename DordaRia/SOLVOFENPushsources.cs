@@ -44,20 +44,6 @@ namespace DordaRia
             return value == null ? null : MySqlHelper.EscapeString(value);
         }
 
-        private static string EscapeJs(string value)
-        {
-            if (value == null) return "";
-            StringBuilder sb = new StringBuilder(value.Length);
-            foreach (char c in value)
-            {
-                if (c == '"' || c == '\\' || c == '\'' || c == '<' || c == '>' || c == '&' || c < 0x20 || c == '\u2028' || c == '\u2029')
-                    sb.Append("\\u").Append(((int)c).ToString("x4"));
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
-        }
-
         public static string GetGMByGRCondQuery(string username)
         {
             return "INNER JOIN `groupmembers` AS B ON (PS_GateName=B.GM_GateName) INNER JOIN `grouprights` AS C ON (B.GM_GroupName=C.GR_GroupName AND C.GR_UserName='" + EscapeSql(username) + "')";
@@ -109,7 +95,7 @@ namespace DordaRia
                             psName = "";
                         }
 
-                        jsArray.Append("[\"" + EscapeJs(psName) + "\"");
+                        jsArray.Append("[\"" + JsString(psName) + "\"");
                         for (int i = 1; i < columID.Length - 1; i++)
                         {
                             try
@@ -121,7 +107,7 @@ namespace DordaRia
                             {
                                 psName = "";
                             }
-                            jsArray.Append(",\"" + EscapeJs(psName) + "\"");
+                            jsArray.Append(",\"" + JsString(psName) + "\"");
                         }
                         jsArray.Append("]");
                     }

@@ -67,21 +67,6 @@ namespace DordaRia
             return query.ToString();
         }
 
-        // Encodes a value for use inside a double-quoted JavaScript string literal
-        private static string JsString(string value)
-        {
-            if (value == null) return "";
-            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
-            foreach (char c in value)
-            {
-                if (c == '"' || c == '\\' || c == '\'' || c == '<' || c == '>' || c == '&' || c < 0x20 || c == '\u2028' || c == '\u2029')
-                    sb.Append("\\u").Append(((int)c).ToString("x4"));
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
-        }
-
         /// <summary>
         /// Writes one inner array per row: the six columIDWI columns by position, then the active
         /// or offline status, then the source count. Returns the row count, and 0 with nothing

@@ -342,21 +342,6 @@ namespace DordaRia
             return query.ToString();
         }
  
-        // Encodes a value for use inside a double-quoted JavaScript string literal
-        private static string JsString(string value)
-        {
-            if (value == null) return "";
-            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
-            foreach (char c in value)
-            {
-                if (c == '"' || c == '\\' || c == '\'' || c == '<' || c == '>' || c == '&' || c < 0x20 || c == '\u2028' || c == '\u2029')
-                    sb.Append("\\u").Append(((int)c).ToString("x4"));
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
-        }
-
         /// <summary>
         /// Emits a flat array alternating name and id, e.g. ["A","1","B","2"]; needs TC_ID and
         /// TC_Name in the result.

@@ -59,21 +59,6 @@ namespace DordaRia
 			return value == null ? null : MySqlHelper.EscapeString(value);
 		}
 
-		// Encodes a value for use inside a double-quoted JavaScript string literal
-		private static string JsString(string value)
-		{
-			if (value == null) return "";
-			System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
-			foreach (char c in value)
-			{
-				if (c == '"' || c == '\\' || c == '\'' || c == '<' || c == '>' || c == '&' || c < 0x20 || c == '\u2028' || c == '\u2029')
-					sb.Append("\\u").Append(((int)c).ToString("x4"));
-				else
-					sb.Append(c);
-			}
-			return sb.ToString();
-		}
-
 		public static int GetDBResponseWI(MySqlDataReader myReader, string[] columID_, ref StringBuilder jsArray)
 		{
 			int count = 0;

@@ -105,21 +105,6 @@ namespace DordaRia
                                  (fields[4].Trim().Length == 0 ? "NULL" : "'" + SqlValue.Escape(fields[4]) + "'") + ")");
             }
         }
-        // Encodes a value for use inside a double-quoted JavaScript string literal
-        private static string JsString(string value)
-        {
-            if (value == null) return "";
-            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
-            foreach (char c in value)
-            {
-                if (c == '"' || c == '\\' || c == '\'' || c == '<' || c == '>' || c == '&' || c < 0x20 || c == '\u2028' || c == '\u2029')
-                    sb.Append("\\u").Append(((int)c).ToString("x4"));
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
-        }
-
         /// <summary>
         /// Unlike the other readers, a value that cannot be read is skipped instead of written as
         /// an empty string.

@@ -211,21 +211,6 @@ namespace DordaRia
 
 		#region Database Response Handling
 
-		// Encodes a value for use inside a double-quoted JavaScript string literal
-		private static string JsString(string value)
-		{
-			if (value == null) return "";
-			System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
-			foreach (char c in value)
-			{
-				if (c == '"' || c == '\\' || c == '\'' || c == '<' || c == '>' || c == '&' || c < 0x20 || c == '\u2028' || c == '\u2029')
-					sb.Append("\\u").Append(((int)c).ToString("x4"));
-				else
-					sb.Append(c);
-			}
-			return sb.ToString();
-		}
-
 		/*
 		 * This function returns the count of read logs and writes the content of the logs into
 		 * the jsArray as a list: "[["Log1Val1","Log1Val2",...],["Log2Val1","Log2Val2",...],...]"

@@ -93,20 +93,6 @@ namespace DordaRia
             return value == null ? null : MySqlHelper.EscapeString(value);
         }
 
-        private static string EscapeJs(string value)
-        {
-            if (value == null) return "";
-            StringBuilder sb = new StringBuilder(value.Length);
-            foreach (char c in value)
-            {
-                if (c == '"' || c == '\\' || c == '\'' || c == '<' || c == '>' || c == '&' || c < 0x20 || c == '\u2028' || c == '\u2029')
-                    sb.Append("\\u").Append(((int)c).ToString("x4"));
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
-        }
-
         public static string GetUpdateMemoQueryWI(string LL_Name, string LL_Memo)
         {
             return "UPDATE `" + TSCLLConnection.TableName + "` SET `" + columID[3] + "` = '" + EscapeSql(LL_Memo) + "' WHERE `" + columID[0] + "`='" + EscapeSql(LL_Name) + "';";
@@ -465,12 +451,12 @@ namespace DordaRia
                         string LL_Name;
                         try { LL_Name = myReader.GetString(columIDLLWI[0]); }
                         catch { LL_Name = ""; }
-                        cells.Append("[\"" + EscapeJs(LL_Name) + "\"");
+                        cells.Append("[\"" + JsString(LL_Name) + "\"");
                         for (int i = 1; i < columIDLLWI.Length; i++)
                         {
                             try { LL_Name = myReader.GetString(columIDLLWI[i]); }
                             catch { LL_Name = ""; }
-                            cells.Append(",\"" + EscapeJs(LL_Name) + "\"");
+                            cells.Append(",\"" + JsString(LL_Name) + "\"");
                         }
                         cells.Append("]");
                     }
