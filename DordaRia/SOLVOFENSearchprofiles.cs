@@ -102,11 +102,6 @@ namespace DordaRia
             sb.Append("INSERT INTO `searchprofiles` (`SP_Name`, `SP_UserName`, `ClientName`, `GateTyp`, `Betriebsart`, `Rufnummer`, `Info1`, `Info2`, `Info3`) VALUES ");
         }
 
-        private static string numericValue(string field)
-        {
-            return string.IsNullOrEmpty(field) ? "NULL" : "'" + SqlValue.Escape(field) + "'";
-        }
-
         /// <summary>
         /// Appends nothing for a short line, so callers should run checkCSVSyntax first; every
         /// value is written as a quoted string, except empty numeric columns, which become NULL.
@@ -117,8 +112,8 @@ namespace DordaRia
             if (fields.Length >= SOLVOFENSearchprofiles.columID.Length)
             {
                 sb.Append("('" + SqlValue.Escape(fields[0]) + "','" + SqlValue.Escape(fields[1]) + "','" +
-                                 SqlValue.Escape(fields[2]) + "'," + numericValue(fields[3]) + "," +
-                                 numericValue(fields[4]) + "," + numericValue(fields[5]) + ",'" +
+                                 SqlValue.Escape(fields[2]) + "'," + SqlValue.NumberOrNull(fields[3]) + "," +
+                                 SqlValue.NumberOrNull(fields[4]) + "," + SqlValue.NumberOrNull(fields[5]) + ",'" +
                                  SqlValue.Escape(fields[6]) + "','" + SqlValue.Escape(fields[7]) + "','" +
                                  SqlValue.Escape(fields[8]) + "')");
             }

@@ -455,8 +455,8 @@ namespace DordaRia
             if (fields.Length >= SOLVOFENTimmingclass.columID.Length)
             {
                 sb.Append("('" + SqlValue.Escape(fields[0]) + "','" + SqlValue.Escape(fields[1]) + "'," +
-                                 (fields[2].Trim().Length == 0 ? "NULL" : "'" + SqlValue.Escape(fields[2]) + "'") + "," +
-                                 (fields[3].Trim().Length == 0 ? "NULL" : "'" + SqlValue.Escape(fields[3]) + "'") + ",'" +
+                                 SqlValue.NumberOrNull(fields[2]) + "," +
+                                 SqlValue.NumberOrNull(fields[3]) + ",'" +
                                  SqlValue.Escape(fields[4]) + "')");
             }
         }

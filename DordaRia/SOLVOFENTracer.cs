@@ -80,7 +80,7 @@ namespace DordaRia
             if (fields.Length >= SOLVOFENTracer.columID.Length)
             {
                 sb.Append("('" + SqlValue.Escape(fields[0]) + "','" + SqlValue.Escape(fields[1]) + "'," +
-                                 (fields[2].Trim().Length == 0 ? "NULL" : "'" + SqlValue.Escape(fields[2]) + "'") + ")");
+                                 SqlValue.NumberOrNull(fields[2]) + ")");
             }
         }
 

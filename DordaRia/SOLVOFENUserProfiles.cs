@@ -100,9 +100,9 @@ namespace DordaRia
             {
                 // Empty numeric fields are written as NULL for the unsigned int columns.
                 sb.Append("('" + SqlValue.Escape(fields[0]) + "'," +
-                                 (fields[1].Trim().Length == 0 ? "NULL" : "'" + SqlValue.Escape(fields[1]) + "'") + ",'" +
+                                 SqlValue.NumberOrNull(fields[1]) + ",'" +
                                  SqlValue.Escape(fields[2]) + "','" + SqlValue.Escape(fields[3]) + "'," +
-                                 (fields[4].Trim().Length == 0 ? "NULL" : "'" + SqlValue.Escape(fields[4]) + "'") + ")");
+                                 SqlValue.NumberOrNull(fields[4]) + ")");
             }
         }
         /// <summary>

@@ -12,5 +12,12 @@ namespace DordaRia
             if (value == null) return null;
             return MySqlHelper.EscapeString(value);
         }
+
+        // An empty or blank field of a nullable number column is written as NULL, any other as a
+        // quoted escaped literal
+        public static string NumberOrNull(string field)
+        {
+            return field.Trim().Length == 0 ? "NULL" : "'" + Escape(field) + "'";
+        }
     }
 }
