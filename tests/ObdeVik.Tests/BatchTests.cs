@@ -281,7 +281,7 @@ namespace ObdeVik.Tests
 			// the grid's menu moves the rows down to the last one, not into the new-row line below it
 			g.CurrentCell = g[HelperDGV.ColIdxConfigname(g), 0];
 			g[HelperDGV.ColIdxConfigname(g), g.Rows.Count - 2].Selected = true;
-			typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { Message.Create(g.Handle, 0x007B /* WM_CONTEXTMENU */, g.Handle, (IntPtr)(-1)) });
+			TestStore.Send(g, 0x007B /* WM_CONTEXTMENU */, g.Handle, (IntPtr)(-1));
 			f.CMS.Items["CMS_ZeileRunter"].PerformClick();
 			f.CMS.Close();
 			var rows = g.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Where(c => !(c is DataGridViewCheckBoxCell || c is DataGridViewButtonCell)).Select(c => c.Value?.ToString()))).ToList();

@@ -175,10 +175,9 @@ namespace ObdeVik.Tests
 			// the class 78 delay code, typed whole (ten 4-digit fields), is written
 			var v78 = View<UITable78>(f);
 			var tb10 = TestStore.Find<TextBox>(v78, "tb10");
-			var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
 			tb10.SelectAll();
 			foreach (char ch in "0021002200230024002500260027002800290030")
-				wndProc.Invoke(tb10, new object[] { Message.Create(tb10.Handle, 0x0102 /* WM_CHAR */, (IntPtr)ch, IntPtr.Zero) });
+				TestStore.Send(tb10, 0x0102 /* WM_CHAR */, (IntPtr)ch, IntPtr.Zero);
 			Run(v78, "B_Write_Click");
 			// read back: all classes in UITableAll, handed on to the class views
 			var all = View<UITableAll>(f);

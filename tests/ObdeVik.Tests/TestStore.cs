@@ -40,5 +40,9 @@ namespace ObdeVik.Tests
 		}
 
 		public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
+
+		// A window message handed to the control as the system would, e.g. a typed key or a menu key.
+		public static void Send(Control c, int msg, IntPtr wParam, IntPtr lParam) =>
+			typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { Message.Create(c.Handle, msg, wParam, lParam) });
 	}
 }
