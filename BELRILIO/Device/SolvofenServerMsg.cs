@@ -123,7 +123,7 @@ namespace BELRILIO.Device
                     val = dataQ.Dequeue();
                     val += (dataQ.Dequeue() << 8);
                     val += (dataQ.Dequeue() << 16);
-                    val += (dataQ.Dequeue() << 24);
+                    val += ((Int64)dataQ.Dequeue() << 24);
                     val += ((Int64)dataQ.Dequeue() << 32);
                     val += ((Int64)dataQ.Dequeue() << 40);
                     return 6;
@@ -163,7 +163,7 @@ namespace BELRILIO.Device
                     val = dataQ.Dequeue();
                     val += (dataQ.Dequeue() << 8);
                     val += (dataQ.Dequeue() << 16);
-                    val += (dataQ.Dequeue() << 24);
+                    val += ((Int64)dataQ.Dequeue() << 24);
                     val += ((Int64)dataQ.Dequeue() << 32);
                     val += ((Int64)dataQ.Dequeue() << 40);
                     val += ((Int64)dataQ.Dequeue() << 48);
