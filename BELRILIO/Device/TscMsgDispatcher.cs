@@ -184,9 +184,9 @@ namespace BELRILIO.Device
                                     DispatchState = eDispatchState.Data;
                                 }
                             }else{
+                                DispatchState = eDispatchState.Data;
                                 int msglen2 = DispatchMsg ();
                                 TrimQueue (MessageQ, MessageHeader.Len, msglen2);
-                                DispatchState = eDispatchState.Data;                                
                             }
                        }
                         if (MessageQ.Count == 2 && lastVal == 0x08 && val == 0x40){
@@ -211,9 +211,9 @@ namespace BELRILIO.Device
                     case eDispatchState.MsgBody:
                         MessageQ.Enqueue (val);
                         if (MessageQ.Count == MessageHeader.Len) {
+                            DispatchState = eDispatchState.Data;
                             int msglen = DispatchMsg ();
                             TrimQueue (MessageQ, MessageHeader.Len, msglen);
-                            DispatchState = eDispatchState.Data;
                         }
                         break;
                 #endregion
