@@ -361,10 +361,9 @@ namespace xSocket
 		/// </returns>
 		public QueueState getQueueState()
 		{
-			// Throws while wq is still null. The queue is only created by the first WriteQueued
-			// call. The queue counts as full above half the limit: with 3000, that is above 1500
-			// bytes.
-			if (wq.Count <= (maxWriteQueueSize / 2))
+			// Before the first WriteQueued call there is no queue yet, so nothing waits in it. The
+			// queue counts as full above half the limit: with 3000, that is above 1500 bytes.
+			if (wq == null || wq.Count <= (maxWriteQueueSize / 2))
 			{
 				return QueueState.available;
 			}
