@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Text;
 using System.Threading;
@@ -67,6 +68,7 @@ namespace ObdeVik.Tests
                 };
                 client.BeginConnect(IPAddress.Loopback, port);
                 Assert.True(connected.WaitOne(5000), "no TCP connection");
+                Assert.Equal(TscDevice.QueueState.available, client.getQueueState());
 
                 var login = new TscDeviceMsg_IptScrambledLoginRequest();
                 login.User = "mustermann";
@@ -96,6 +98,39 @@ namespace ObdeVik.Tests
             {
                 server.Stop();
             }
+        }
+
+        // A TSC logout request hands the dispatcher back to reading headers, and the IP traffic
+        // counters (64-bit) and 48-bit fields decode as they were encoded.
+        [Fact]
+        public void LogoutIsFollowedByAHeaderAndWideCountersDecodeAsSent()
+        {
+            var q = new Queue<byte>();
+            new TscDeviceMsg_LOGOUTRQU().Encode(q);
+            new TscDeviceMsg_LOGOUTRQU().Encode(q);
+            var dispatcher = new TscMsgDispatcher();
+            int logouts = 0;
+            dispatcher.OnLOGOUTRQU += msg => logouts++;
+            dispatcher.Dispatch(q.ToArray(), q.Count);
+            Assert.Equal(2, logouts);
+
+            q.Clear();
+            var sent = new TscDeviceMsg_IptIPStatisticResponse();
+            sent.IP_RX.val = 0x80000000L;
+            sent.IP_TX.val = 0x12F0000000L;
+            sent.Encode(q);
+            TscDeviceMsg_IptIPStatisticResponse got = null;
+            dispatcher.OnIptIPStatisticResponse += msg => got = msg;
+            dispatcher.Reset_and_Set_to_IPT();
+            dispatcher.Dispatch(q.ToArray(), q.Count);
+            Assert.Equal(0x80000000L, got.IP_RX.val);
+            Assert.Equal(0x12F0000000L, got.IP_TX.val);
+
+            q.Clear();
+            new TscDeviceMsg.L6 { val = 0x80000001L }.Encode(q);
+            var field = new TscDeviceMsg.L6();
+            field.Decode(q);
+            Assert.Equal(0x80000001L, field.val);
         }
     }
 }
