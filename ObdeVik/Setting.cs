@@ -765,8 +765,9 @@ namespace ObdeVik
 			bool isDateTable = HelperDGV.IsDateTable(tableType);
 
 			bool alreadyExists = CurrentDatabase.HasTableRowWithValue((int)tableType, (int)columnID, colVal);
+			string dateRow = Setting.TCONFIGNAME + "='" + SqlQuote(dic.GetValue(Setting.TCONFIGNAME)) + "' AND " + TDATE + "='" + SqlQuote(dic.GetValue(TDATE)) + "'";
 			if (isDateTable)
-				alreadyExists = CurrentDatabase.HasTableRowWithValue((int)tableType, (int)TableStatus.date, dic.GetValue(TDATE));
+				alreadyExists = CurrentDatabase.GetTableRow((int)tableType, dateRow).Count > 0;
 
 			//and do it
 			if (!alreadyExists)
@@ -776,8 +777,7 @@ namespace ObdeVik
 				if (dic.ContainsKey(TID)) dic.Remove(TID);
 
 				if (isDateTable)
-					CurrentDatabase.UpdateTableRow((int)tableType, dic, Setting.TCONFIGNAME + "='" +
-						SqlQuote(dic.GetValue(Setting.TCONFIGNAME)) + "' AND " + TDATE + "='" + SqlQuote(dic.GetValue(TDATE)) + "'");
+					CurrentDatabase.UpdateTableRow((int)tableType, dic, dateRow);
 				else
 					CurrentDatabase.UpdateTableRow((int)tableType, dic, ColumnName(columnID) + "='" + SqlQuote(colVal) + "'");
 			}

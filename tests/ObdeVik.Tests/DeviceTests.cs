@@ -207,6 +207,11 @@ namespace ObdeVik.Tests
 			Assert.Equal("-71", strength.Value.ToString());
 			// LTE: -65 .. -74 is good
 			Assert.Equal(System.Drawing.Color.FromArgb(219, 241, 12), strength.Style.BackColor);
+			// the same reading saved by hand under a new config name is kept under that name as well
+			f.MU_ToggleAutoConfig.PerformClick();
+			vs.CBConfig.Text = "zweite";
+			TestStore.Find<Button>(vs, "B_AddConfig").PerformClick();
+			Assert.Single(Main.CurrentDatabase.GetListValues((int)DBTables.TableStatus, (int)TableStatus.date, Setting.TCONFIGNAME + "='zweite'"));
 		}
 
 		[Fact]
