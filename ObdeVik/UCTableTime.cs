@@ -626,7 +626,8 @@ namespace ObdeVik
         }
         private void UCTableTime_Enter(object sender, EventArgs e)
         {
-            timerDTValue.Start();
+            if (RB_Automatic.Checked)
+                timerDTValue.Start();
             // Entering the control also opens the supply window, creating it on first use.
             B_ShowPPS_Click(null, null);
         }

@@ -115,6 +115,15 @@ namespace ObdeVik.Tests
 				Assert.StartsWith("1;11111111;", table[1]);
 				Assert.StartsWith("2;22222222;", table[2]);
 				Assert.True(table.Skip(1).All(l => l.Contains(";OK;OK;")));
+
+				// a manual time stays in the boxes when the view is left and entered again
+				TestStore.Find<RadioButton>(tt, "RB_Manuell").Checked = true;
+				tt.DTP_Manual.Value = new DateTime(2031, 5, 6, 7, 8, 0);
+				string manual = TestStore.Find<TextBox>(tt, "TB_Date").Text;
+				TestStore.Find<ComboBox>(f, "CBProfile").Focus();
+				tt.B_Execute.Focus();
+				Until(() => false, 2);
+				Assert.Equal(manual, TestStore.Find<TextBox>(tt, "TB_Date").Text);
 			}
 			finally
 			{
