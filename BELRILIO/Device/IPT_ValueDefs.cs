@@ -332,13 +332,9 @@ namespace BELRILIO.Device
 
 		public class MsgTracerouteRequest
 		{
-			/// <summary>
-			/// SlaveSlaveLink and SlavePushTarget share the value 1, so a received 1 cannot tell
-			/// them apart.
-			/// </summary>
 			public const int SlaveMasterLink 		= 0;
 			public const int SlaveSlaveLink 		= 1;
-			public const int SlavePushTarget 		= 1;
+			public const int SlavePushTarget 		= 2;
 		}
 
 		//TYPTYPE_IP_PT_CONNECT_RESPONSE
