@@ -52,10 +52,10 @@ namespace BELRILIO {
         void tcp_OnConnected(DeviceTCP tcp) {
 
 
+            tcp.GetReader();
+            tcp.GetWriter();
             if (OnConnected != null) {
 
-                tcp.GetReader();
-                tcp.GetWriter();
                 OnConnected(this, tcp);
             }
 
