@@ -114,8 +114,7 @@ namespace DordaRia
                 }
             }
             if (ctColumns == 0) { return null; }
-            // GRP_Name has no unique key in creatTableStructure, so ON DUPLICATE KEY takes effect
-            // only when such a key exists in the table.
+            // ON DUPLICATE KEY matches on the unique key GRP_Name of creatTableStructure.
             if(alsoUpdate){ sbCmd.Append(") VALUES(" + sbValue.ToString() + ")" + "ON DUPLICATE KEY UPDATE " + sbColumn.ToString() + ";");}
             else { sbCmd.Append(") VALUES(" + sbValue.ToString() + ");"); }
             return sbCmd.ToString();
@@ -238,7 +237,7 @@ namespace DordaRia
 " `GRP_ID` int(10) unsigned NOT NULL auto_increment," +
 " `GRP_Name` varchar(255) collate latin1_general_cs default NULL," +
 " `GRP_Memo` varchar(45) collate latin1_general_cs default NULL," +
-" PRIMARY KEY  (`GRP_ID`)" +
+" PRIMARY KEY  (`GRP_ID`), UNIQUE KEY `GRP_Name` (`GRP_Name`)" +
 ") ENGINE=MyISAM  DEFAULT CHARSET=latin1 COLLATE=latin1_general_cs AUTO_INCREMENT=1 ;";
         }
         public override string truncateTable()
